@@ -1,0 +1,20 @@
+using System.Data;
+
+namespace POS.Modulation_Classes
+{
+    class Branches_Module
+    {
+
+        SQLDL SQLDL_ = new SQLDL();
+
+        public DataSet Branche_SelectBybranchID(string branchID)
+        {
+            string str = "Exec sp_Branche_SelectBybranchID " + "'" + Variables.branchID + "'";
+            DataSet ds = SQLDL_.db_Select_ds_Exc_Query(str);
+            return ds;
+        }
+   
+
+    }
+
+}

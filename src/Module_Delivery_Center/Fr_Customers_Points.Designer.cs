@@ -1,0 +1,146 @@
+namespace POS.Module_Delivery_Center
+{
+    partial class Fr_Customers_Points
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.b_save = new System.Windows.Forms.Button();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.txt_customer_name = new System.Windows.Forms.TextBox();
+            this.data_products_price = new System.Windows.Forms.DataGridView();
+            this.Customer = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Phone = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Used = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Points = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.data_products_price)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // b_save
+            // 
+            this.b_save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.b_save.AutoSize = true;
+            this.b_save.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.b_save.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.b_save.Font = new System.Drawing.Font("Trebuchet MS", 10F);
+            this.b_save.Location = new System.Drawing.Point(20, 472);
+            this.b_save.Name = "b_save";
+            this.b_save.Size = new System.Drawing.Size(49, 30);
+            this.b_save.TabIndex = 23;
+            this.b_save.Text = "Save";
+            this.b_save.UseVisualStyleBackColor = false;
+            this.b_save.Click += new System.EventHandler(this.b_save_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox1.AutoSize = true;
+            this.groupBox1.Controls.Add(this.txt_customer_name);
+            this.groupBox1.Controls.Add(this.data_products_price);
+            this.groupBox1.Font = new System.Drawing.Font("Trebuchet MS", 10F, System.Drawing.FontStyle.Bold);
+            this.groupBox1.ForeColor = System.Drawing.SystemColors.ControlDark;
+            this.groupBox1.Location = new System.Drawing.Point(20, 17);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(765, 449);
+            this.groupBox1.TabIndex = 22;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Customers Points";
+            // 
+            // txt_customer_name
+            // 
+            this.txt_customer_name.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.txt_customer_name.Location = new System.Drawing.Point(10, 22);
+            this.txt_customer_name.Multiline = true;
+            this.txt_customer_name.Name = "txt_customer_name";
+            this.txt_customer_name.Size = new System.Drawing.Size(271, 29);
+            this.txt_customer_name.TabIndex = 8;
+            this.txt_customer_name.TextChanged += new System.EventHandler(this.txt_customer_name_TextChanged);
+            // 
+            // data_products_price
+            // 
+            this.data_products_price.AllowUserToAddRows = false;
+            this.data_products_price.AllowUserToDeleteRows = false;
+            this.data_products_price.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.data_products_price.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.data_products_price.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.data_products_price.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Customer,
+            this.Phone,
+            this.Used,
+            this.Points});
+            this.data_products_price.GridColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.data_products_price.Location = new System.Drawing.Point(10, 64);
+            this.data_products_price.Name = "data_products_price";
+            this.data_products_price.RowHeadersVisible = false;
+            this.data_products_price.RowTemplate.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+            this.data_products_price.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Trebuchet MS", 8.25F);
+            this.data_products_price.RowTemplate.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
+            this.data_products_price.Size = new System.Drawing.Size(743, 363);
+            this.data_products_price.TabIndex = 0;
+            // 
+            // Customer
+            // 
+            this.Customer.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Customer.HeaderText = "Customer";
+            this.Customer.Name = "Customer";
+            // 
+            // Phone
+            // 
+            this.Phone.FillWeight = 200F;
+            this.Phone.HeaderText = "Phone";
+            this.Phone.Name = "Phone";
+            this.Phone.Width = 200;
+            // 
+            // Used
+            // 
+            this.Used.HeaderText = "Used";
+            this.Used.Name = "Used";
+            // 
+            // Points
+            // 
+            this.Points.HeaderText = "Points";
+            this.Points.Name = "Points";
+            // 
+            // Fr_Customers_Points
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(804, 519);
+            this.Controls.Add(this.b_save);
+            this.Controls.Add(this.groupBox1);
+            this.Name = "Fr_Customers_Points";
+            this.Text = "Fr_Customers_Points";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.Fr_Customers_Points_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.data_products_price)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Button b_save;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TextBox txt_customer_name;
+        private System.Windows.Forms.DataGridView data_products_price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Customer;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Phone;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Used;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Points;
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+
+namespace POS.Module_Products
+{
+    public partial class Fr_Add_Menu : Form
+    {
+        public string indexvaluep;
+        SQLDL SQLDL_ = new SQLDL();
+
+        public Fr_Add_Menu()
+        {
+            InitializeComponent();
+        }
+
+        private void Fr_Add_Menu_Load(object sender, EventArgs e)
+        {
+            if (indexvaluep != null)
+            {
+                GetData();
+            }
+        }
+
+        private void GetData()
+        {
+            string str = @"Exec sp_Menus_Select '" + indexvaluep + "'";
+            foreach (DataRow row in SQLDL_.db_Select_ds_Exc_Query(str).Tables[0].Rows)
+            {
+                txt_name.Text = row["Menu_Name"].ToString();
+                rich_note.Text = row["note"].ToString();
+
+                if (row["Status"].ToString() == "1")
+                {
+                    check_d.Checked = true;
+                }
+                if (row["Flag"].ToString() == "1")
+                {
+                    chk_flag.Checked = true;
+                }
+
+
+
+            }
+        }
+
+        private void b_save_Click(object sender, EventArgs e)
+        {
+            if (indexvaluep != null)
+            {
+                UpdateData();
+            }
+            else
+            {
+                SaveData();
+            }
+
+        }
+
+        private void SaveData()
+        {
+
+            int str_1 = 0;
+            if (check_d.Checked)
+            {
+                str_1 = 1;
+            }
+            else
+            {
+                str_1 = 0;
+            }
+
+            int str_2 = 0;
+            if (chk_flag.Checked)
+            {
+                str_2 = 1; 
+            }
+            else
+            {
+                str_2 =0; 
+            }
+
+            string lastdate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
+
+            string query_add_0 = @"exec sp_Menus_Insert '" + txt_name.Text.Replace("'", "''") + "','" + rich_note.Text.ToString().Replace("'", "''") + "','" + str_1 + "','" + str_2 + "'  ";
+            string query_0 = SQLDL_.db_Execute_exc_Query(query_add_0);
+            if (query_0 != null)
+            {
+                Messages f = new Messages();
+                f.lbmessage.Text = "The Menu Saved . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
+                f.flag = 1;
+                f.ShowDialog();
+
+                if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
+                {
+                }
+
+            }
+        }
+        private void UpdateData()
+        {
+
+            int str_1 = 0;
+            if (check_d.Checked)
+            {
+                str_1 = 1;
+            }
+            else
+            {
+                str_1 = 0;
+            }
+
+            int str_2 = 0;
+            if (chk_flag.Checked)
+            {
+                str_2 = 1;
+            }
+            else
+            {
+                str_2 = 0;
+            }
+
+            string lastdate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
+
+            string query_add_0 = @"exec sp_Menus_Update  '" + indexvaluep + "','" + txt_name.Text.Replace("'", "''") + "','" + rich_note.Text.ToString().Replace("'", "''") + "','" + str_1 + "','" + str_2 + "'  ";
+            string query_0 = SQLDL_.db_Execute_exc_Query(query_add_0);
+            if (query_0 != null)
+            {
+                Messages f = new Messages();
+                f.lbmessage.Text = "The Menu  Updated . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
+                f.flag = 1;
+                f.ShowDialog();
+
+                if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
+                {
+                }
+
+            }
+        }
+    }
+}
