@@ -5,18 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using POS.App_Code;
-using POS.Module_ConfigurationFacility;
 using POS.Module_Customers;
-using POS.Module_Employees;
-using POS.Module_ForgetInvoice;
 using POS.Module_HR;
-using POS.Module_Mangment;
 using POS.Module_Policy;
-using POS.Module_Stocks;
 using POS.Module_Reports;
-using POS.Setting;
 using System.Data.SqlClient;
-using POS.Module_Bills;
 using POS.Module_POS;
 
 

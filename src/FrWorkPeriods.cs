@@ -4,13 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using POS.Property;
-using POS.Model;
-using POS.Module_Forgetinvoice;
 using POS.Module_EndWork;
-using POS.Module_Stocks;
-using POS.Module_StartWork;
-using POS.Reports;
 using POS.App_Code;
 using System.Data.SqlClient;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using POS.App_Code;
-using POS.Module_Terminals;
 
 namespace POS.Module_Settings
 {

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using POS.Module_POS;
+using POS.Module_Customers;
 
 namespace POS.Module_Tickets
 {

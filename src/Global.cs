@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+
+namespace POS
+{
+    public static class Global
+    {
+        /// <summary>
+        /// Opens form as a child of the MDI parent that holds caller, filling it. A caller hosted in
+        /// a tab page has no MdiParent of its own, so the forms around it are searched.
+        /// </summary>
+        public static void Form_Execute(Form caller, Form form)
+        {
+            Form host = caller;
+            while (host.MdiParent == null && host.Parent != null)
+                host = host.Parent.FindForm();
+            form.MdiParent = host.MdiParent;
+            form.Dock = DockStyle.Fill;
+            form.Show();
+            form.BringToFront();
+            form.Focus();
+        }
+
+        /// <summary>
+        /// Hosts form in a new page of tab, as the Manage screen does inline.
+        /// </summary>
+        public static void Form_Tab_Execute(TabControl tab, Form form, string caption)
+        {
+            TabPage tabPage = new TabPage();
+            form.TopLevel = false;
+            tabPage.Text = caption;
+            tabPage.Name = caption;
+            tabPage.Controls.Add(form);
+            tab.TabPages.Add(tabPage);
+            form.Visible = true;
+        }
+    }
+}

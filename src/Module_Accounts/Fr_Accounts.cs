@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+
+namespace POS.Module_Accounts
+{
+    public partial class Fr_Accounts : Form
+    {
+
+        public Fr_Accounts()
+        {
+            InitializeComponent();
+        }
+    }
+}

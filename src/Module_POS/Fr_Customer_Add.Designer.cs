@@ -1,0 +1,30 @@
+namespace POS.Module_POS
+{
+    partial class Fr_Customer_Add
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // Fr_Customer_Add
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Name = "Fr_Customer_Add";
+            this.Text = "Fr_Customer_Add";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+
+namespace POS.Module_POS
+{
+    public partial class Fr_Customer_Add : Form
+    {
+        public string OrderId;
+
+        public Fr_Customer_Add()
+        {
+            InitializeComponent();
+        }
+    }
+}

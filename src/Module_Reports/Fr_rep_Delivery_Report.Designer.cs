@@ -1,0 +1,30 @@
+namespace POS.Module_Reports
+{
+    partial class Fr_rep_Delivery_Report
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // Fr_rep_Delivery_Report
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Name = "Fr_rep_Delivery_Report";
+            this.Text = "Fr_rep_Delivery_Report";
+            this.ResumeLayout(false);
+        }
+    }
+}
