@@ -175,9 +175,7 @@ namespace POS
                     // Each branch opens the target screen in the same MDI parent, closes the
                     // dashboard, then writes a user-log row.
                     case "Logout": //Log Out
-                        // The ids are cleared before the log insert below, so the logout row is
-                        // written with an empty user id; only the user name still identifies who
-                        // left.
+                        SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Logout From The System. '", dbcon);
                         Variables.userID = "";
                         Variables.machineID = "";
                         frm_login form = new frm_login();
@@ -187,7 +185,6 @@ namespace POS
                        form.BringToFront();
                        form.Focus();
                         this.Close();
-                        SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Logout From The System. '", dbcon);
                         break;
                     case "Work Periods": //Work periods
                        FrWorkPeriods fwrk = new FrWorkPeriods();

@@ -51,6 +51,21 @@ namespace POS
             this.bm_freight = new System.Windows.Forms.Button();
             this.bm_taxi = new System.Windows.Forms.Button();
             this.bm_private = new System.Windows.Forms.Button();
+            this.bm_positions = new System.Windows.Forms.Button();
+            this.bm_order_type = new System.Windows.Forms.Button();
+            this.bm_account = new System.Windows.Forms.Button();
+            this.bm_account_type = new System.Windows.Forms.Button();
+            this.bm_trans_type = new System.Windows.Forms.Button();
+            this.b_print_template = new System.Windows.Forms.Button();
+            this.bm_products = new System.Windows.Forms.Button();
+            this.bm_product_price = new System.Windows.Forms.Button();
+            this.bm_product_points = new System.Windows.Forms.Button();
+            this.bm_product_timers = new System.Windows.Forms.Button();
+            this.bm_menu_groups = new System.Windows.Forms.Button();
+            this.naviBand2 = new Guifreaks.NavigationBar.NaviBand(this.components);
+            this.naviBand3 = new Guifreaks.NavigationBar.NaviBand(this.components);
+            this.naviBand6 = new Guifreaks.NavigationBar.NaviBand(this.components);
+            this.naviBand7 = new Guifreaks.NavigationBar.NaviBand(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.naviBar1)).BeginInit();
             this.naviBar1.SuspendLayout();
             this.naviBand5.ClientArea.SuspendLayout();
@@ -59,6 +74,14 @@ namespace POS
             this.naviBand1.SuspendLayout();
             this.naviBand4.ClientArea.SuspendLayout();
             this.naviBand4.SuspendLayout();
+            this.naviBand2.ClientArea.SuspendLayout();
+            this.naviBand2.SuspendLayout();
+            this.naviBand3.ClientArea.SuspendLayout();
+            this.naviBand3.SuspendLayout();
+            this.naviBand6.ClientArea.SuspendLayout();
+            this.naviBand6.SuspendLayout();
+            this.naviBand7.ClientArea.SuspendLayout();
+            this.naviBand7.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl1
@@ -84,6 +107,10 @@ namespace POS
             this.naviBar1.Controls.Add(this.naviBand5);
             this.naviBar1.Controls.Add(this.naviBand1);
             this.naviBar1.Controls.Add(this.naviBand4);
+            this.naviBar1.Controls.Add(this.naviBand2);
+            this.naviBar1.Controls.Add(this.naviBand3);
+            this.naviBar1.Controls.Add(this.naviBand6);
+            this.naviBar1.Controls.Add(this.naviBand7);
             this.naviBar1.LayoutStyle = Guifreaks.NavigationBar.NaviLayoutStyle.Office2007Silver;
             this.naviBar1.Location = new System.Drawing.Point(12, 12);
             this.naviBar1.Name = "naviBar1";
@@ -170,6 +197,8 @@ namespace POS
             // 
             // naviBand1.ClientArea
             // 
+            this.naviBand1.ClientArea.Controls.Add(this.bm_positions);
+            this.naviBand1.ClientArea.Controls.Add(this.bm_area_taxes);
             this.naviBand1.ClientArea.Controls.Add(this.bm_getway);
             this.naviBand1.ClientArea.Controls.Add(this.bm_print_job);
             this.naviBand1.ClientArea.Controls.Add(this.bm_companyProfile);
@@ -284,6 +313,7 @@ namespace POS
             // 
             // naviBand4.ClientArea
             // 
+            this.naviBand4.ClientArea.Controls.Add(this.bm_order_type);
             this.naviBand4.ClientArea.Controls.Add(this.bm_customer_points);
             this.naviBand4.ClientArea.Controls.Add(this.bm_transaction_type);
             this.naviBand4.ClientArea.Location = new System.Drawing.Point(0, 0);
@@ -392,7 +422,7 @@ namespace POS
             // 
             this.bm_area_taxes.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.bm_area_taxes.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.bm_area_taxes.Location = new System.Drawing.Point(1, 136);
+            this.bm_area_taxes.Location = new System.Drawing.Point(1, 236);
             this.bm_area_taxes.Name = "bm_area_taxes";
             this.bm_area_taxes.Size = new System.Drawing.Size(185, 30);
             this.bm_area_taxes.TabIndex = 19;
@@ -542,6 +572,231 @@ namespace POS
             this.bm_private.UseVisualStyleBackColor = true;
             this.bm_private.Click += new System.EventHandler(this.bm_private_Click);
             // 
+            // naviBand2
+            // 
+            // 
+            // naviBand2.ClientArea
+            // 
+            this.naviBand2.ClientArea.Controls.Add(this.bm_public);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_tourist);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_school);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_motorcycle);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_trailer);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_freight);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_taxi);
+            this.naviBand2.ClientArea.Controls.Add(this.bm_private);
+            this.naviBand2.ClientArea.Location = new System.Drawing.Point(0, 0);
+            this.naviBand2.ClientArea.Name = "ClientArea";
+            this.naviBand2.ClientArea.Size = new System.Drawing.Size(190, 555);
+            this.naviBand2.ClientArea.TabIndex = 0;
+            this.naviBand2.LayoutStyle = Guifreaks.NavigationBar.NaviLayoutStyle.Office2007Silver;
+            this.naviBand2.Location = new System.Drawing.Point(1, 27);
+            this.naviBand2.Name = "naviBand2";
+            this.naviBand2.Size = new System.Drawing.Size(190, 555);
+            this.naviBand2.TabIndex = 12;
+            this.naviBand2.Text = "Packages";
+            // 
+            // naviBand3
+            // 
+            // 
+            // naviBand3.ClientArea
+            // 
+            this.naviBand3.ClientArea.Controls.Add(this.bm_dealers);
+            this.naviBand3.ClientArea.Location = new System.Drawing.Point(0, 0);
+            this.naviBand3.ClientArea.Name = "ClientArea";
+            this.naviBand3.ClientArea.Size = new System.Drawing.Size(190, 555);
+            this.naviBand3.ClientArea.TabIndex = 0;
+            this.naviBand3.LayoutStyle = Guifreaks.NavigationBar.NaviLayoutStyle.Office2007Silver;
+            this.naviBand3.Location = new System.Drawing.Point(1, 27);
+            this.naviBand3.Name = "naviBand3";
+            this.naviBand3.Size = new System.Drawing.Size(190, 555);
+            this.naviBand3.TabIndex = 13;
+            this.naviBand3.Text = "Dealers";
+            // 
+            // naviBand6
+            // 
+            // 
+            // naviBand6.ClientArea
+            // 
+            this.naviBand6.ClientArea.Controls.Add(this.bm_trans_type);
+            this.naviBand6.ClientArea.Controls.Add(this.bm_account_type);
+            this.naviBand6.ClientArea.Controls.Add(this.bm_account);
+            this.naviBand6.ClientArea.Location = new System.Drawing.Point(0, 0);
+            this.naviBand6.ClientArea.Name = "ClientArea";
+            this.naviBand6.ClientArea.Size = new System.Drawing.Size(190, 555);
+            this.naviBand6.ClientArea.TabIndex = 0;
+            this.naviBand6.LayoutStyle = Guifreaks.NavigationBar.NaviLayoutStyle.Office2007Silver;
+            this.naviBand6.Location = new System.Drawing.Point(1, 27);
+            this.naviBand6.Name = "naviBand6";
+            this.naviBand6.Size = new System.Drawing.Size(190, 555);
+            this.naviBand6.TabIndex = 14;
+            this.naviBand6.Text = "Accounts";
+            // 
+            // naviBand7
+            // 
+            // 
+            // naviBand7.ClientArea
+            // 
+            this.naviBand7.ClientArea.Controls.Add(this.bm_menu_groups);
+            this.naviBand7.ClientArea.Controls.Add(this.bm_product_timers);
+            this.naviBand7.ClientArea.Controls.Add(this.bm_product_points);
+            this.naviBand7.ClientArea.Controls.Add(this.bm_product_price);
+            this.naviBand7.ClientArea.Controls.Add(this.bm_products);
+            this.naviBand7.ClientArea.Controls.Add(this.b_print_template);
+            this.naviBand7.ClientArea.Location = new System.Drawing.Point(0, 0);
+            this.naviBand7.ClientArea.Name = "ClientArea";
+            this.naviBand7.ClientArea.Size = new System.Drawing.Size(190, 555);
+            this.naviBand7.ClientArea.TabIndex = 0;
+            this.naviBand7.LayoutStyle = Guifreaks.NavigationBar.NaviLayoutStyle.Office2007Silver;
+            this.naviBand7.Location = new System.Drawing.Point(1, 27);
+            this.naviBand7.Name = "naviBand7";
+            this.naviBand7.Size = new System.Drawing.Size(190, 555);
+            this.naviBand7.TabIndex = 15;
+            this.naviBand7.Text = "Products";
+            // 
+            // bm_positions
+            // 
+            this.bm_positions.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_positions.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_positions.Location = new System.Drawing.Point(1, 269);
+            this.bm_positions.Name = "bm_positions";
+            this.bm_positions.Size = new System.Drawing.Size(185, 30);
+            this.bm_positions.TabIndex = 40;
+            this.bm_positions.Text = "Positions";
+            this.bm_positions.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_positions.UseVisualStyleBackColor = true;
+            this.bm_positions.Click += new System.EventHandler(this.bm_positions_Click);
+            // 
+            // bm_order_type
+            // 
+            this.bm_order_type.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_order_type.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_order_type.Location = new System.Drawing.Point(1, 73);
+            this.bm_order_type.Name = "bm_order_type";
+            this.bm_order_type.Size = new System.Drawing.Size(185, 30);
+            this.bm_order_type.TabIndex = 41;
+            this.bm_order_type.Text = "Order Type";
+            this.bm_order_type.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_order_type.UseVisualStyleBackColor = true;
+            this.bm_order_type.Click += new System.EventHandler(this.bm_order_type_Click);
+            // 
+            // bm_account
+            // 
+            this.bm_account.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_account.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_account.Location = new System.Drawing.Point(1, 3);
+            this.bm_account.Name = "bm_account";
+            this.bm_account.Size = new System.Drawing.Size(185, 30);
+            this.bm_account.TabIndex = 42;
+            this.bm_account.Text = "Accounts List";
+            this.bm_account.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_account.UseVisualStyleBackColor = true;
+            this.bm_account.Click += new System.EventHandler(this.bm_account_Click);
+            // 
+            // bm_account_type
+            // 
+            this.bm_account_type.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_account_type.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_account_type.Location = new System.Drawing.Point(1, 36);
+            this.bm_account_type.Name = "bm_account_type";
+            this.bm_account_type.Size = new System.Drawing.Size(185, 30);
+            this.bm_account_type.TabIndex = 43;
+            this.bm_account_type.Text = "Account Types";
+            this.bm_account_type.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_account_type.UseVisualStyleBackColor = true;
+            this.bm_account_type.Click += new System.EventHandler(this.bm_account_type_Click);
+            // 
+            // bm_trans_type
+            // 
+            this.bm_trans_type.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_trans_type.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_trans_type.Location = new System.Drawing.Point(1, 69);
+            this.bm_trans_type.Name = "bm_trans_type";
+            this.bm_trans_type.Size = new System.Drawing.Size(185, 30);
+            this.bm_trans_type.TabIndex = 44;
+            this.bm_trans_type.Text = "Transaction Types";
+            this.bm_trans_type.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_trans_type.UseVisualStyleBackColor = true;
+            this.bm_trans_type.Click += new System.EventHandler(this.bm_trans_type_Click);
+            // 
+            // b_print_template
+            // 
+            this.b_print_template.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.b_print_template.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.b_print_template.Location = new System.Drawing.Point(1, 3);
+            this.b_print_template.Name = "b_print_template";
+            this.b_print_template.Size = new System.Drawing.Size(185, 30);
+            this.b_print_template.TabIndex = 45;
+            this.b_print_template.Text = "Menus List";
+            this.b_print_template.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.b_print_template.UseVisualStyleBackColor = true;
+            this.b_print_template.Click += new System.EventHandler(this.b_print_template_Click);
+            // 
+            // bm_products
+            // 
+            this.bm_products.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_products.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_products.Location = new System.Drawing.Point(1, 36);
+            this.bm_products.Name = "bm_products";
+            this.bm_products.Size = new System.Drawing.Size(185, 30);
+            this.bm_products.TabIndex = 46;
+            this.bm_products.Text = "Products";
+            this.bm_products.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_products.UseVisualStyleBackColor = true;
+            this.bm_products.Click += new System.EventHandler(this.bm_products_Click);
+            // 
+            // bm_product_price
+            // 
+            this.bm_product_price.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_product_price.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_product_price.Location = new System.Drawing.Point(1, 69);
+            this.bm_product_price.Name = "bm_product_price";
+            this.bm_product_price.Size = new System.Drawing.Size(185, 30);
+            this.bm_product_price.TabIndex = 47;
+            this.bm_product_price.Text = "Products Prices";
+            this.bm_product_price.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_product_price.UseVisualStyleBackColor = true;
+            this.bm_product_price.Click += new System.EventHandler(this.bm_product_price_Click);
+            // 
+            // bm_product_points
+            // 
+            this.bm_product_points.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_product_points.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_product_points.Location = new System.Drawing.Point(1, 102);
+            this.bm_product_points.Name = "bm_product_points";
+            this.bm_product_points.Size = new System.Drawing.Size(185, 30);
+            this.bm_product_points.TabIndex = 48;
+            this.bm_product_points.Text = "Products Points";
+            this.bm_product_points.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_product_points.UseVisualStyleBackColor = true;
+            this.bm_product_points.Click += new System.EventHandler(this.bm_product_points_Click);
+            // 
+            // bm_product_timers
+            // 
+            this.bm_product_timers.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_product_timers.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_product_timers.Location = new System.Drawing.Point(1, 135);
+            this.bm_product_timers.Name = "bm_product_timers";
+            this.bm_product_timers.Size = new System.Drawing.Size(185, 30);
+            this.bm_product_timers.TabIndex = 49;
+            this.bm_product_timers.Text = "Products Timers";
+            this.bm_product_timers.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_product_timers.UseVisualStyleBackColor = true;
+            this.bm_product_timers.Click += new System.EventHandler(this.bm_product_timers_Click);
+            // 
+            // bm_menu_groups
+            // 
+            this.bm_menu_groups.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_menu_groups.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_menu_groups.Location = new System.Drawing.Point(1, 168);
+            this.bm_menu_groups.Name = "bm_menu_groups";
+            this.bm_menu_groups.Size = new System.Drawing.Size(185, 30);
+            this.bm_menu_groups.TabIndex = 50;
+            this.bm_menu_groups.Text = "Menu Groups";
+            this.bm_menu_groups.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_menu_groups.UseVisualStyleBackColor = true;
+            this.bm_menu_groups.Click += new System.EventHandler(this.bm_menu_groups_Click);
+            // 
             // Fr_Setting
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -565,6 +820,14 @@ namespace POS
             this.naviBand1.ResumeLayout(false);
             this.naviBand4.ClientArea.ResumeLayout(false);
             this.naviBand4.ResumeLayout(false);
+            this.naviBand2.ClientArea.ResumeLayout(false);
+            this.naviBand2.ResumeLayout(false);
+            this.naviBand3.ClientArea.ResumeLayout(false);
+            this.naviBand3.ResumeLayout(false);
+            this.naviBand6.ClientArea.ResumeLayout(false);
+            this.naviBand6.ResumeLayout(false);
+            this.naviBand7.ClientArea.ResumeLayout(false);
+            this.naviBand7.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -604,5 +867,20 @@ namespace POS
         private System.Windows.Forms.Button bm_freight;
         private System.Windows.Forms.Button bm_taxi;
         private System.Windows.Forms.Button bm_private;
+        private System.Windows.Forms.Button bm_positions;
+        private System.Windows.Forms.Button bm_order_type;
+        private System.Windows.Forms.Button bm_account;
+        private System.Windows.Forms.Button bm_account_type;
+        private System.Windows.Forms.Button bm_trans_type;
+        private System.Windows.Forms.Button b_print_template;
+        private System.Windows.Forms.Button bm_products;
+        private System.Windows.Forms.Button bm_product_price;
+        private System.Windows.Forms.Button bm_product_points;
+        private System.Windows.Forms.Button bm_product_timers;
+        private System.Windows.Forms.Button bm_menu_groups;
+        private Guifreaks.NavigationBar.NaviBand naviBand2;
+        private Guifreaks.NavigationBar.NaviBand naviBand3;
+        private Guifreaks.NavigationBar.NaviBand naviBand6;
+        private Guifreaks.NavigationBar.NaviBand naviBand7;
     }
 }

@@ -293,6 +293,31 @@ namespace POS
             Global.Form_Tab_Execute(tabControl1, new POS.Module_Products.Fr_Menu_List1(), " Printer List");
         }
 
+        private void bm_products_Click(object sender, EventArgs e)
+        {
+            Global.Form_Tab_Execute(tabControl1, new Fr_Products(), "Products");
+        }
+
+        private void bm_product_price_Click(object sender, EventArgs e)
+        {
+            Global.Form_Tab_Execute(tabControl1, new Fr_Product_Price(), "Products Prices");
+        }
+
+        private void bm_product_points_Click(object sender, EventArgs e)
+        {
+            Global.Form_Tab_Execute(tabControl1, new Fr_Product_Points(), "Products Points");
+        }
+
+        private void bm_product_timers_Click(object sender, EventArgs e)
+        {
+            Global.Form_Tab_Execute(tabControl1, new Fr_Product_Timers(), "Products Timers");
+        }
+
+        private void bm_menu_groups_Click(object sender, EventArgs e)
+        {
+            Global.Form_Tab_Execute(tabControl1, new Fr_Menu_Group_List(), "Menu Groups");
+        }
+
         private void bm_dealers_Click(object sender, EventArgs e)
         {
             TabPage tabPage = new TabPage();

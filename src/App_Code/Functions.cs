@@ -16,7 +16,7 @@ namespace POS.App_Code
     class Functions
     {
         #region Conection
-        public static string srConnectionString = @"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=C:\IPOS.mdf;Integrated Security=True;Connect Timeout=30;User Instance=False";
+        public static string srConnectionString = POS.Properties.Settings.Default.string1;
 
         /// <summary>
         /// Every caller of dbcon uses this single connection, so it can have only one open reader

@@ -30,7 +30,7 @@ namespace POS.Modulation_Classes
 
         public DataSet Modules_Select_All()
         {
-            string str = "Exec sp_Modules_Select" ;
+            string str = "Exec sp_module_Select" ;
             DataSet ds = SQLDL_.db_Select_ds_Exc_Query(str);
             return ds;
         }

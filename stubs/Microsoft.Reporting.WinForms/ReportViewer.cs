@@ -123,7 +123,7 @@ namespace Microsoft.Reporting.WinForms
 
     public class ReportViewer : UserControl
     {
-        readonly Label header = new Label { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(4) };
+        readonly TextBox header = new TextBox { Dock = DockStyle.Top, Multiline = true, ReadOnly = true, BorderStyle = BorderStyle.None };
         readonly Panel body = new Panel { Dock = DockStyle.Fill, AutoScroll = true };
 
         public ReportViewer()
@@ -140,6 +140,7 @@ namespace Microsoft.Reporting.WinForms
             foreach (var c in body.Controls.Cast<Control>().ToList()) c.Dispose();
             header.Text = LocalReport.ErrorMessage
                 ?? string.Join(Environment.NewLine, LocalReport.Parameters.Select(p => p.Key + ": " + p.Value));
+            header.Height = (header.Lines.Length + 1) * header.Font.Height;
             foreach (var t in LocalReport.RenderedTables.Values)
             {
                 var caption = new Label { Text = t.TableName, Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(4, 8, 4, 2) };
