@@ -12,9 +12,9 @@ BEGIN
   SELECT module_id, string1, icon FROM modules ORDER BY module_id;
 END//
 
-CREATE OR REPLACE PROCEDURE sp_userLog_Insert(p_user_id VARCHAR(20), p_cc1 VARCHAR(20), p_cc2 VARCHAR(20), p_log TEXT)
+CREATE OR REPLACE PROCEDURE sp_userLog_Insert(p_user_id VARCHAR(20), p_a VARCHAR(20), p_b VARCHAR(20), p_action VARCHAR(2000))
 BEGIN
-  INSERT INTO userlog (user_id, cc1, cc2, log) VALUES (p_user_id, IFNULL(p_cc1, '0'), IFNULL(p_cc2, '0'), p_log);
+  INSERT INTO userlog (user_id, cc1, cc2, log) VALUES (p_user_id, IFNULL(p_a, '0'), IFNULL(p_b, '0'), p_action);
 END//
 
 CREATE OR REPLACE PROCEDURE sp_userLog_Select(p_user_id VARCHAR(20))
