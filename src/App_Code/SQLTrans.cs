@@ -37,13 +37,13 @@ namespace POS.App_Code
          SqlCommand OSQLCommand;
          OSQLCommand = new SqlCommand(strSQL, oSQLConnection);
          OSQLCommand.CommandType = System.Data.CommandType.Text;
-         // ExecuteScalar runs twice, so the statement executes twice. A NULL result is returned as
-         // 0.
-         if (OSQLCommand.ExecuteScalar() == System.DBNull.Value)
+         // A NULL result is returned as 0.
+         object result = OSQLCommand.ExecuteScalar();
+         if (result == System.DBNull.Value)
          {
              return 0;
          }
-         return Convert.ToInt64(OSQLCommand.ExecuteScalar());
+         return Convert.ToInt64(result);
      }
      catch (SqlException e)
      {

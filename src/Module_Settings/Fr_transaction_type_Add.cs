@@ -55,6 +55,7 @@ namespace POS.Module_Settings
             foreach (DataRow dr in dt.Rows)
             {
                 txt_name.Text = dr["string1"].ToString();
+                txt_usercode.Text = dr["string2"].ToString();
                 txt_taxe.Text = dr["money1"].ToString();
                 // cc3 stores the unit combo position (0 Select, 1 %, 2 LE), so it must match the
                 // insert order in the Load handler. A value outside 0..2 makes SelectedIndex
