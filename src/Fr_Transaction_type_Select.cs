@@ -83,12 +83,13 @@ namespace POS
             pan_Tables.Controls.AddRange(btn);
         }
         public string OrderId;
-        protected void Mymethod(object sender, System.EventArgs e)
+        protected string level = "0";
+        protected virtual void Mymethod(object sender, System.EventArgs e)
         {
             Button btn = (Button)sender;
             // The order's type is stored before the sales screen opens, so Pos2 loads the order
             // with its new type.
-            string qsql = "sp_trans_UpdateBytrans_id '" + SqlText(OrderId) + "','" + SqlText(btn.Tag) + "','0'";
+            string qsql = "sp_trans_UpdateBytrans_id '" + SqlText(OrderId) + "','" + SqlText(btn.Tag) + "','" + level + "'";
             SQLDL_.ExecSQL(qsql, dbcon);
 
             POS.Module_POS.Pos2 pos;

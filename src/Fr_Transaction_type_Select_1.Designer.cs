@@ -2,26 +2,12 @@ namespace POS
 {
     partial class Fr_Transaction_type_Select_1
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.SuspendLayout();
             // 
             // Fr_Transaction_type_Select_1
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 450);
             this.Name = "Fr_Transaction_type_Select_1";
             this.Text = "Fr_Transaction_type_Select_1";
             this.ResumeLayout(false);

@@ -3,14 +3,16 @@ using System.Windows.Forms;
 
 namespace POS
 {
-    public partial class Fr_Transaction_type_Select_1 : Form
+    /// <summary>
+    /// The insurance types of the insurer in indexvalue; the choice is stored on the order with
+    /// level '1'.
+    /// </summary>
+    public partial class Fr_Transaction_type_Select_1 : Fr_Transaction_type_Select
     {
-        public string OrderId;
-        public string indexvalue;
-
         public Fr_Transaction_type_Select_1()
         {
             InitializeComponent();
+            level = "1";
         }
     }
 }

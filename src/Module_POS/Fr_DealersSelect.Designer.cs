@@ -2,26 +2,12 @@ namespace POS.Module_POS
 {
     partial class Fr_DealersSelect
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.SuspendLayout();
             // 
             // Fr_DealersSelect
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 450);
             this.Name = "Fr_DealersSelect";
             this.Text = "Fr_DealersSelect";
             this.ResumeLayout(false);

@@ -429,7 +429,7 @@ namespace POS.Module_POS
             modalForm1.BringToFront();
             modalForm1.Focus();
             this.Close();
-            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Select Insurance . '", dbcon);
+            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Print Policy . '", dbcon);
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace POS.Module_POS
             modalForm.BringToFront();
             modalForm.Focus();
             this.Close();
-            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Select Insurance . '", dbcon);
+            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Select Customer . '", dbcon);
         }
 
         private void lab_customer_Click(object sender, EventArgs e)
@@ -513,8 +513,9 @@ namespace POS.Module_POS
             modalForm.Show();
             modalForm.BringToFront();
             modalForm.Focus();
-            this.Close();
-            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Select Insurance . '", dbcon);
+            // Closed after the grid's own double-click handling, which still reads the grid.
+            this.BeginInvoke(new MethodInvoker(this.Close));
+            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Edit Order . '", dbcon);
         }
 
         private void breturn_Click(object sender, EventArgs e)
@@ -540,7 +541,7 @@ namespace POS.Module_POS
             modalForm1.BringToFront();
             modalForm1.Focus();
             this.Close();
-            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Select Insurance . '", dbcon);
+            this.SQLDL_.ExecSQL("sp_userLog_Insert '" + SqlText(Variables.userID) + "','0','0','the User " + SqlText(Variables.userName) + " Select Insurance Type . '", dbcon);
         }
 
         /// <summary>
