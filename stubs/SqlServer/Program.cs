@@ -269,10 +269,10 @@ sealed class Session(TcpClient client)
         var names = ProcParameters(proc);
         var mps = new List<MySqlParameter>();
         string[] slots = Enumerable.Repeat("NULL", names?.Length ?? ps.Count).ToArray();
-        int next = 0;
+        int position = 0;
         foreach (var (pn, value) in ps)
         {
-            int k = pn.Length == 0 || names == null ? next++
+            int k = pn.Length == 0 || names == null ? position++
                 : Array.FindIndex(names, n => n.Equals(pn.TrimStart('@'), StringComparison.OrdinalIgnoreCase));
             if (k < 0 || k >= slots.Length)
             {
@@ -322,6 +322,7 @@ sealed class Session(TcpClient client)
     bool Execute(string sql, List<MySqlParameter> ps, bool rpc, out long affected)
     {
         affected = -1;
+        if (string.IsNullOrWhiteSpace(sql)) return true;
         try
         {
             if (db.State != ConnectionState.Open) { db.Close(); db.Open(); }
@@ -348,6 +349,7 @@ sealed class Session(TcpClient client)
         catch (Exception e)
         {
             Console.Error.WriteLine($"{e.Message}\n  in: {sql}");
+            if (e is MySqlException { Number: 1318 }) ProcCache.Clear(); // wrong argument count: a procedure was redefined
             Error(e is MySqlException m ? m.Number : 50000, e.Message);
             return false;
         }
@@ -373,13 +375,11 @@ sealed class Column
     static readonly DateTime Base1900 = new(1900, 1, 1);
     readonly Kind kind;
     readonly string name;
-    readonly bool nullable;
     readonly byte scale;
 
     public Column(MySqlDbColumn c)
     {
         name = c.ColumnName;
-        nullable = c.AllowDBNull ?? true;
         scale = (byte)Math.Min(c.NumericScale ?? 0, 28);
         int size = c.ColumnSize ?? 0;
         kind = c.ProviderType switch
@@ -403,7 +403,7 @@ sealed class Column
     public void Meta(TdsOut o)
     {
         o.I32(0); // user type
-        o.U16(nullable ? 1 : 0);
+        o.U16(1); // nullable: the client reads the nullable types' values (with their length) only then
         switch (kind)
         {
             case Kind.Bit: o.U8(0x68); o.U8(1); break;
