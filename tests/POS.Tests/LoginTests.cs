@@ -48,7 +48,7 @@ namespace POS.Tests
             Assert.Contains("Login to  Work Periods", LastLog());
             main.b_menu.PerformClick();
             Assert.NotNull(Ui.Child<FrMain>(main));
-            Assert.Empty(main.MdiChildren.OfType<FrWorkPeriods>().Where(f => !f.IsDisposed));
+            Assert.DoesNotContain(main.MdiChildren.OfType<FrWorkPeriods>(), f => !f.IsDisposed);
             Ui.Close(main);
         }
 
@@ -60,6 +60,22 @@ namespace POS.Tests
             Assert.NotNull(Ui.Child<frm_login>(main));
             Assert.Equal("1", Ui.Query("select user_id from userlog order by serial desc limit 1").Rows[0][0].ToString());
             Assert.Contains("Logout From The System", LastLog());
+            Ui.Close(main);
+        }
+    
+        [Fact]
+        public void ConnectionStringScreenShowsAndSavesTheSetting()
+        {
+            MDIParent main = Ui.Login();
+            Ui.Click(Ui.Child<FrMain>(main), "Manage");
+            Fr_Setting setting = Ui.Child<Fr_Setting>(main);
+            Ui.Find<Guifreaks.NavigationBar.NaviBar>(setting, "naviBar1").ActiveBand = Ui.Find<Guifreaks.NavigationBar.NaviBand>(setting, "naviBand1");
+            Ui.Click(setting, "bm_connection_string");
+            var screen = Ui.Open<POS.Module_Settings.Fr_ConnectionString>();
+            TextBox box = Ui.Find<TextBox>(screen, "txt_connection");
+            Assert.Equal(POS.Properties.Settings.Default.string1, box.Text);
+            var shown = Ui.Answer(() => Ui.Click(screen, "b_save"));
+            Assert.Contains(shown, s => s.Contains("saved"));
             Ui.Close(main);
         }
     }

@@ -19,9 +19,9 @@ namespace POS.Tests
     {
         static Ui()
         {
-            string connection = Environment.GetEnvironmentVariable("POS_CONNECTION");
-            if (!string.IsNullOrEmpty(connection))
-                POS.Properties.Settings.Default.string1 = connection;
+            // A user.config saved by an earlier run must not redirect the tests.
+            POS.Properties.Settings.Default.string1 = Environment.GetEnvironmentVariable("POS_CONNECTION")
+                ?? (string)POS.Properties.Settings.Default.Properties["string1"].DefaultValue;
         }
 
         /// <summary>The main window as Program.Main opens it, with the login shown.</summary>
