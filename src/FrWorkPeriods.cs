@@ -154,10 +154,10 @@ namespace POS
                 Fr_EndWork er = new Fr_EndWork();
                 er.MdiParent = this.MdiParent;
                 er.Dock = DockStyle.Fill;
+                er.indexvale = this.indexvale;
                 er.Show();
                 er.BringToFront();
                 er.Focus();
-                er.indexvale = this.indexvale;
                 this.Close();
             }
          }

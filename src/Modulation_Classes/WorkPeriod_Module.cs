@@ -26,9 +26,9 @@ namespace POS.Modulation_Classes
         }
         public void Workperiod_insert(string sqlFormattedDate, string description)
         {
-            // The date is read as day-month-year, and the trailing argument is always 1. The
-            // returned value is discarded.
-            string SQLexec = "set DATEFORMAT dmy exec sp_Workperiod_insert '" + (sqlFormattedDate ?? "").Replace("'", "''") + "','" + (description ?? "").Replace("'", "''") + "',1";
+            // The new period's serial is a timestamp id, as Fr_StartWork makes it. The date is read
+            // as day-month-year, and the trailing argument is always 1. The returned value is discarded.
+            string SQLexec = "set DATEFORMAT dmy exec sp_Workperiod_insert '" + Functions.GetTimestamp2(DateTime.Now) + "','" + (sqlFormattedDate ?? "").Replace("'", "''") + "','" + (description ?? "").Replace("'", "''") + "',1";
             string ret = SQLDL_.db_Execute_Query(SQLexec);
         }
         public void Workperiod_Update(string sqlFormattedDate, string description)
