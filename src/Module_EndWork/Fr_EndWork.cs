@@ -37,14 +37,12 @@ namespace POS.Module_EndWork
         {
             // sp_Workperiod_Update closes whichever period is open, so only that one may be ended here.
             DataTable open = WorkPeriod_.WorkPeriod_Select_ByStates(0).Tables[0];
-            if (open.Rows.Count == 0)
+            if (open.Rows.Count == 0 || open.Rows[0]["serial"].ToString() != indexvale)
             {
-                MessageBox.Show("There is no open work period to end.");
-                return;
-            }
-            if (open.Rows[0]["serial"].ToString() != indexvale)
-            {
-                MessageBox.Show("This work period is not the open one.");
+                Messages message = new Messages();
+                message.lbmessage.Text = open.Rows.Count == 0 ? "There is no open work period to end." : "This work period is not the open one.";
+                message.flag = 1;
+                message.ShowDialog();
                 return;
             }
             WorkPeriod_.Workperiod_Update(POS.App_Code.Functions.GetDataServer(), txt_descript.Text);

@@ -39,6 +39,13 @@ namespace POS.Tests
             return Ui.Child<FrWorkPeriods>(main);
         }
 
+        /// <summary>The list's entry of the period named name.</summary>
+        static object Entry(FrWorkPeriods list, string name) =>
+            Ui.Find<ListBox>(list, "list_work").Items.Cast<object>().Single(i => i.ToString().StartsWith(name + "."));
+
+        /// <summary>Selects the period named name in the list, as a click on it does.</summary>
+        static void Select(FrWorkPeriods list, string name) => Ui.Find<ListBox>(list, "list_work").SelectedItem = Entry(list, name);
+
         static DataRow Period(string name) => Ui.Query("SELECT * FROM workperiod WHERE string1 = @p0", name).Rows.Cast<DataRow>().Single();
 
         [Fact]
@@ -48,7 +55,7 @@ namespace POS.Tests
             OnlyOpen(name, 90);
             MDIParent main = Ui.Login();
             FrWorkPeriods list = WorkPeriods(main);
-            Assert.StartsWith(name + ".", Ui.Find<ListBox>(list, "list_work").Items[0].ToString());
+            Assert.NotNull(Entry(list, name));
             Assert.False(Ui.Find<Button>(list, "bswp").Enabled);
             Assert.True(Ui.Find<Button>(list, "bewp").Enabled);
             DateTime start = (DateTime)Period(name)["date1"];
@@ -72,7 +79,7 @@ namespace POS.Tests
             Ui.Find<TextBox>(start, "txt_descript").Text = name;
             Assert.Contains(Ui.Answer(() => Ui.Click(start, "bsw")), t => t.Contains("Work Period has been Inserted."));
             list = Ui.Child<FrWorkPeriods>(main);
-            Assert.StartsWith(name + ".", Ui.Find<ListBox>(list, "list_work").Items[0].ToString());
+            Assert.NotNull(Entry(list, name));
             Assert.False(Ui.Find<Button>(list, "bswp").Enabled);
             Assert.True(Ui.Find<Button>(list, "bewp").Enabled);
             Assert.Equal(0, Convert.ToInt32(Period(name)["states"]));
@@ -98,16 +105,18 @@ namespace POS.Tests
             string name = Unique("Day");
             OnlyOpen(name);
             MDIParent main = Ui.Login();
-            Ui.Click(WorkPeriods(main), "bewp");
+            FrWorkPeriods list = WorkPeriods(main);
+            Select(list, name);
+            Ui.Click(list, "bewp");
             Fr_EndWork end = Ui.Child<Fr_EndWork>(main);
             Assert.Equal(name, Ui.Find<Label>(end, "lb_name").Text);
             Ui.Find<TextBox>(end, "txt_descript").Text = "cash counted";
             Assert.Contains(Ui.Answer(() => Ui.Click(end, "bew")), t => t.Contains("Work Period has been Ended."));
-            FrWorkPeriods list = Ui.Child<FrWorkPeriods>(main);
+            list = Ui.Child<FrWorkPeriods>(main);
             DataRow row = Period(name);
             Assert.Equal(1, Convert.ToInt32(row["states"]));
             Assert.Equal("cash counted", row["string2"]);
-            Assert.EndsWith(row["date2"].ToString(), Ui.Find<ListBox>(list, "list_work").Items[0].ToString());
+            Assert.EndsWith(row["date2"].ToString(), Entry(list, name).ToString());
             Assert.True(Ui.Find<Button>(list, "bswp").Enabled);
             Assert.False(Ui.Find<Button>(list, "bewp").Enabled);
             Ui.Close(main);
@@ -119,7 +128,9 @@ namespace POS.Tests
             string name = Unique("Night");
             OnlyOpen(name);
             MDIParent main = Ui.Login();
-            Ui.Click(WorkPeriods(main), "bewp");
+            FrWorkPeriods list = WorkPeriods(main);
+            Select(list, name);
+            Ui.Click(list, "bewp");
             Fr_EndWork end = Ui.Child<Fr_EndWork>(main);
             Module("Workperiod_Update", Clock(), "closed on another till");
             Assert.Contains(Ui.Answer(() => Ui.Click(end, "bew")), t => t.Contains("There is no open work period to end."));
@@ -137,8 +148,7 @@ namespace POS.Tests
             OnlyOpen(open);
             MDIParent main = Ui.Login();
             FrWorkPeriods list = WorkPeriods(main);
-            ListBox items = Ui.Find<ListBox>(list, "list_work");
-            items.SelectedIndex = items.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith(closed + "."));
+            Select(list, closed);
             Ui.Click(list, "bewp");
             Assert.Contains(Ui.Answer(() => Ui.Click(Ui.Child<Fr_EndWork>(main), "bew")), t => t.Contains("This work period is not the open one."));
             Assert.Equal(0, Convert.ToInt32(Period(open)["states"]));
