@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using POS.Modulation_Classes;
 using POS.Module_EndWork;
 using Xunit;
 
@@ -15,12 +16,7 @@ namespace POS.Tests
             RuntimeHelpers.RunClassConstructor(typeof(Ui).TypeHandle);
         }
 
-        /// <summary>Calls a public method of WorkPeriod_Module (an internal class of the program).</summary>
-        static object Module(string method, params object[] args)
-        {
-            Type type = typeof(MDIParent).Assembly.GetType("POS.Modulation_Classes.WorkPeriod_Module");
-            return type.GetMethod(method).Invoke(Activator.CreateInstance(type), args);
-        }
+        static readonly WorkPeriod_Module Module = new WorkPeriod_Module();
 
         static string Clock(int minutes = 0) => DateTime.Now.AddMinutes(minutes).ToString("dd-MM-yyyy HH:mm:ss");
 
@@ -29,8 +25,8 @@ namespace POS.Tests
         /// <summary>Ends any open period, then starts one named name through the module.</summary>
         static void OnlyOpen(string name, int minutesAgo = 0)
         {
-            Module("Workperiod_Update", Clock(), "");
-            Module("Workperiod_insert", Clock(-minutesAgo), name);
+            Module.Workperiod_Update(Clock(), "");
+            Module.Workperiod_insert(Clock(-minutesAgo), name);
         }
 
         static FrWorkPeriods WorkPeriods(MDIParent main)
@@ -68,7 +64,7 @@ namespace POS.Tests
         [Fact]
         public void StartWorkPeriodShowsItOpenInTheList()
         {
-            Module("Workperiod_Update", Clock(), "");
+            Module.Workperiod_Update(Clock(), "");
             MDIParent main = Ui.Login();
             FrWorkPeriods list = WorkPeriods(main);
             Assert.True(Ui.Find<Button>(list, "bswp").Enabled);
@@ -89,7 +85,7 @@ namespace POS.Tests
         [Fact]
         public void CancelStartReturnsWithoutAPeriod()
         {
-            Module("Workperiod_Update", Clock(), "");
+            Module.Workperiod_Update(Clock(), "");
             int before = Ui.Query("SELECT * FROM workperiod").Rows.Count;
             MDIParent main = Ui.Login();
             Ui.Click(WorkPeriods(main), "bswp");
@@ -132,7 +128,7 @@ namespace POS.Tests
             Select(list, name);
             Ui.Click(list, "bewp");
             Fr_EndWork end = Ui.Child<Fr_EndWork>(main);
-            Module("Workperiod_Update", Clock(), "closed on another till");
+            Module.Workperiod_Update(Clock(), "closed on another till");
             Assert.Contains(Ui.Answer(() => Ui.Click(end, "bew")), t => t.Contains("There is no open work period to end."));
             Assert.Equal("closed on another till", Period(name)["string2"]);
             Assert.Same(end, Ui.Child<Fr_EndWork>(main));
@@ -180,11 +176,11 @@ namespace POS.Tests
         {
             string name = Unique("Module");
             OnlyOpen(name);
-            DataTable open = ((DataSet)Module("WorkPeriod_Select_ByStates", 0)).Tables[0];
+            DataTable open = Module.WorkPeriod_Select_ByStates(0).Tables[0];
             Assert.Equal(name, open.Rows.Cast<DataRow>().Single()["string1"]);
-            Module("Workperiod_Update", Clock(), "done");
-            Assert.Empty(((DataSet)Module("WorkPeriod_Select_ByStates", 0)).Tables[0].Rows);
-            DataTable all = ((DataSet)Module("WorkPeriod_Select_All")).Tables[0];
+            Module.Workperiod_Update(Clock(), "done");
+            Assert.Empty(Module.WorkPeriod_Select_ByStates(0).Tables[0].Rows);
+            DataTable all = Module.WorkPeriod_Select_All().Tables[0];
             Assert.Equal("done", all.Rows.Cast<DataRow>().Single(r => r["string1"].ToString() == name)["string2"]);
         }
     }
