@@ -14,7 +14,9 @@ namespace POS
             while (host.MdiParent == null && host.Parent != null)
                 host = host.Parent.FindForm();
             form.MdiParent = host.MdiParent;
-            form.Dock = DockStyle.Fill;
+            // A maximized child fills the parent already; docking it too makes Mono resize it forever.
+            if (form.WindowState != FormWindowState.Maximized)
+                form.Dock = DockStyle.Fill;
             form.Show();
             form.BringToFront();
             form.Focus();

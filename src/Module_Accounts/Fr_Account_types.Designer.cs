@@ -41,14 +41,14 @@ namespace POS.Module_Accounts
             this.list_account_types.ItemHeight = 28;
             this.list_account_types.Location = new System.Drawing.Point(2, 9);
             this.list_account_types.Name = "list_account_types";
-            this.list_account_types.Size = new System.Drawing.Size(652, 564);
+            this.list_account_types.Size = new System.Drawing.Size(500, 564);
             this.list_account_types.TabIndex = 43;
             // 
             // Fr_Account_types
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(932, 585);
+            this.ClientSize = new System.Drawing.Size(780, 585);
             this.Controls.Add(this.list_account_types);
             this.Name = "Fr_Account_types";
             this.Text = "Fr_Account_types";

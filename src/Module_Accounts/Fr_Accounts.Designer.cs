@@ -43,7 +43,7 @@ namespace POS.Module_Accounts
             this.list_accounts.ItemHeight = 28;
             this.list_accounts.Location = new System.Drawing.Point(2, 9);
             this.list_accounts.Name = "list_accounts";
-            this.list_accounts.Size = new System.Drawing.Size(652, 564);
+            this.list_accounts.Size = new System.Drawing.Size(500, 564);
             this.list_accounts.TabIndex = 43;
             this.list_accounts.DoubleClick += new System.EventHandler(this.list_accounts_DoubleClick);
             // 
@@ -52,7 +52,7 @@ namespace POS.Module_Accounts
             this.link_edit_account.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.link_edit_account.AutoSize = true;
             this.link_edit_account.Font = new System.Drawing.Font("Tahoma", 13F);
-            this.link_edit_account.Location = new System.Drawing.Point(671, 47);
+            this.link_edit_account.Location = new System.Drawing.Point(519, 47);
             this.link_edit_account.Name = "link_edit_account";
             this.link_edit_account.Size = new System.Drawing.Size(110, 22);
             this.link_edit_account.TabIndex = 40;
@@ -65,7 +65,7 @@ namespace POS.Module_Accounts
             this.link_add_account.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.link_add_account.AutoSize = true;
             this.link_add_account.Font = new System.Drawing.Font("Tahoma", 13F);
-            this.link_add_account.Location = new System.Drawing.Point(671, 11);
+            this.link_add_account.Location = new System.Drawing.Point(519, 11);
             this.link_add_account.Name = "link_add_account";
             this.link_add_account.Size = new System.Drawing.Size(111, 22);
             this.link_add_account.TabIndex = 39;
@@ -77,7 +77,7 @@ namespace POS.Module_Accounts
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(932, 585);
+            this.ClientSize = new System.Drawing.Size(780, 585);
             this.Controls.Add(this.list_accounts);
             this.Controls.Add(this.link_edit_account);
             this.Controls.Add(this.link_add_account);

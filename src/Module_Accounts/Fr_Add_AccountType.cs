@@ -44,7 +44,7 @@ namespace POS.Module_Accounts
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 txt_name.Text = row["ACC_Name"].ToString();
-                com_rule.SelectedValue = row["Acc_Type"].ToString();
+                com_rule.SelectedValue = row["Acc_Type"];
                 
             }
             

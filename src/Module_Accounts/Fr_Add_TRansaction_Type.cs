@@ -52,8 +52,8 @@ namespace POS.Module_Accounts
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 txt_name.Text = row["Transaction_Name"].ToString();
-                com_account_d.SelectedValue = row["Acc_id_D"].ToString();
-                com_account_c.SelectedValue = row["Acc_id_C"].ToString();
+                com_account_d.SelectedValue = row["Acc_id_D"];
+                com_account_c.SelectedValue = row["Acc_id_C"];
             }
 
         }

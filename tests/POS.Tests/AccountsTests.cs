@@ -20,10 +20,21 @@ namespace POS.Tests
         static string Unique(string text) => text + " " + DateTime.Now.Ticks;
 
         /// <summary>Opens the accounts hub from the dashboard and clicks one of its band's buttons.</summary>
-        static void Hub(MDIParent main, string button)
+        static T Hub<T>(MDIParent main, string button) where T : Form
         {
             Ui.Click(Ui.Child<FrMain>(main), "Accounts");
-            Ui.Click(Ui.Child<Faccount>(main), button);
+            return Again<T>(main, button);
+        }
+
+        /// <summary>Clicks a button of the open hub and then the tab it opens; returns the tab's form.</summary>
+        static T Again<T>(MDIParent main, string button) where T : Form
+        {
+            Faccount hub = Ui.Child<Faccount>(main);
+            Ui.Click(hub, button);
+            TabControl tabs = Ui.Find<TabControl>(hub, "tabControl1");
+            tabs.SelectedIndex = tabs.TabPages.Count - 1;
+            Application.DoEvents();
+            return tabs.SelectedTab.Controls.OfType<T>().Single();
         }
 
         static void ClickLink(Control form, string name)
@@ -49,8 +60,7 @@ namespace POS.Tests
         public void AddAndEditAnAccount()
         {
             MDIParent main = Ui.Login();
-            Hub(main, "bm_accounts");
-            ClickLink(Ui.Open<Fr_Accounts>(), "link_add_account");
+            ClickLink(Hub<Fr_Accounts>(main, "bm_accounts"), "link_add_account");
             Fr_Add_AccountType add = Ui.Child<Fr_Add_AccountType>(main);
             string name = Unique("Cash");
             Ui.Find<TextBox>(add, "txt_name").Text = name;
@@ -58,9 +68,9 @@ namespace POS.Tests
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Account Type Saved"));
             DataRow row = Ui.Query("SELECT * FROM accounts WHERE ACC_Name = @p0", name).Rows[0];
             Assert.Equal(2, Convert.ToInt32(row["Acc_Type"]));
+            add.Close();
 
-            Ui.Click(Ui.Child<Faccount>(main), "bm_accounts");
-            Fr_Accounts list = Ui.Open<Fr_Accounts>();
+            Fr_Accounts list = Again<Fr_Accounts>(main, "bm_accounts");
             Ui.Find<ListBox>(list, "list_accounts").SelectedValue = row["Acc_id"];
             ClickLink(list, "link_edit_account");
             Fr_Add_AccountType edit = Ui.Child<Fr_Add_AccountType>(main);
@@ -78,8 +88,7 @@ namespace POS.Tests
         public void AccountTypesAreListedByGroup()
         {
             MDIParent main = Ui.Login();
-            Hub(main, "bm_account_types");
-            var items = Ui.Find<ListBox>(Ui.Open<Fr_Account_types>(), "list_account_types").Items.Cast<string>().ToList();
+            var items = Ui.Find<ListBox>(Hub<Fr_Account_types>(main, "bm_account_types"), "list_account_types").Items.Cast<string>().ToList();
             Assert.Contains("7: 1. Debit", items);
             Assert.Contains("7: 2. Credit", items);
             Assert.Contains("10: 0. Not Paid", items);
@@ -92,8 +101,7 @@ namespace POS.Tests
             string debit = Unique("Bank"), credit = Unique("Sales");
             string debitId = NewAccount(debit), creditId = NewAccount(credit);
             MDIParent main = Ui.Login();
-            Hub(main, "bm_trans_type");
-            ClickLink(Ui.Open<Fr_Transactions_Type>(), "link_add_trans_type");
+            ClickLink(Hub<Fr_Transactions_Type>(main, "bm_trans_type"), "link_add_trans_type");
             Fr_Add_TRansaction_Type add = Ui.Child<Fr_Add_TRansaction_Type>(main);
             string name = Unique("Sale");
             Ui.Find<TextBox>(add, "txt_name").Text = name;
@@ -103,9 +111,9 @@ namespace POS.Tests
             DataRow row = Ui.Query("SELECT * FROM transaction_types WHERE Transaction_Name = @p0", name).Rows[0];
             Assert.Equal(debitId, row["Acc_id_D"].ToString());
             Assert.Equal(creditId, row["Acc_id_C"].ToString());
+            add.Close();
 
-            Ui.Click(Ui.Child<Faccount>(main), "bm_trans_type");
-            Fr_Transactions_Type list = Ui.Open<Fr_Transactions_Type>();
+            Fr_Transactions_Type list = Again<Fr_Transactions_Type>(main, "bm_trans_type");
             Ui.Find<ListBox>(list, "list_transactions_type").SelectedValue = row["Transaction_Type_id"];
             ClickLink(list, "link_edit_account_type");
             Fr_Add_TRansaction_Type edit = Ui.Child<Fr_Add_TRansaction_Type>(main);
@@ -132,8 +140,7 @@ namespace POS.Tests
             // The report's TableAdapter reads the POSConnectionString entry of the config.
             Properties.Settings.Default["POSConnectionString"] = Properties.Settings.Default.string1;
             MDIParent main = Ui.Login();
-            Hub(main, "bm_accounts_report");
-            LocalReport report = Ui.Find<ReportViewer>(Ui.Open<Fr_rep_Accounts>(), "reportViewer").LocalReport;
+            LocalReport report = Ui.Find<ReportViewer>(Hub<Fr_rep_Accounts>(main, "bm_accounts_report"), "reportViewer").LocalReport;
             Assert.Null(report.ErrorMessage);
             Assert.Equal("Main Branch", report.Parameters["pr_Company_Name"]);
             Assert.Equal("Admin", report.Parameters["pr_userName"]);
