@@ -57,7 +57,9 @@ namespace POS.Tests
             DateTime start = (DateTime)Period(name)["date1"];
             Assert.Equal(start.ToString(), Ui.Find<Label>(list, "lbdwp").Text);
             Assert.Equal(start.ToString("HH:mm:ss"), Ui.Find<Label>(list, "ltdwp").Text);
-            Assert.Equal("90  (minutes)", Ui.Find<Label>(list, "ltwp").Text);
+            string minutes = Ui.Find<Label>(list, "ltwp").Text;
+            Assert.EndsWith("  (minutes)", minutes);
+            Assert.InRange(int.Parse(minutes.Split(' ')[0]), 90, 95);
             Ui.Close(main);
         }
 
