@@ -132,13 +132,7 @@ BEGIN
   SELECT p_Position_id AS Position_id;
 END//
 
--- Account-type groups by flag (5 timer units, 6 number format, 7 account kinds, 10 paid states).
-CREATE OR REPLACE PROCEDURE sp_GetAccount_Type(p_Flag VARCHAR(20))
-BEGIN
-  SELECT serial, Flag, Account_type_id, Account_type, Account_type2 FROM account_types
-  WHERE Flag = p_Flag ORDER BY Account_type_id;
-END//
-
+-- Number format: the account-type group of flag 6 (read by sp_GetAccount_Type).
 CREATE OR REPLACE PROCEDURE sp_Account_Type_UpdateByFlag(p_Flag VARCHAR(20), p_Account_type VARCHAR(100), p_Account_type2 VARCHAR(100))
 BEGIN
   UPDATE account_types SET Account_type = p_Account_type, Account_type2 = p_Account_type2 WHERE Flag = p_Flag;
