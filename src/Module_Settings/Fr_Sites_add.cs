@@ -196,7 +196,7 @@ namespace POS.Module_Settings
                  new SqlParameter("@string4",System.Data.SqlDbType.NVarChar){Value = ' '},
                  new SqlParameter("@string5",System.Data.SqlDbType.NVarChar){Value = ' '},
                  new SqlParameter("@string6",System.Data.SqlDbType.NVarChar){Value = ' '},
-                 new SqlParameter("@user_code",System.Data.SqlDbType.NVarChar){Value = ' '},
+                 new SqlParameter("@user_code",System.Data.SqlDbType.NVarChar){Value = txtuser_code.Text},
           
                   new SqlParameter("@site_id",System.Data.SqlDbType.Int,50){Value = (indexvalue)},
                   new SqlParameter("@currency_id",System.Data.SqlDbType.Int){Value = 2}
