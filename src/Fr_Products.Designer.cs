@@ -172,7 +172,6 @@ namespace POS
             // 
             // Fr_Products
             // 
-            this.AcceptButton = ((System.Windows.Forms.IButtonControl)(this.link_search));
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(936, 544);

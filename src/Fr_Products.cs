@@ -350,11 +350,11 @@ namespace POS
 
         private void txt_product_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Marking Enter as handled keeps the key from reaching the text box.
+            // Enter searches; marking it handled keeps the key from reaching the text box.
             if (e.KeyChar == (char)13)
             {
                 e.Handled = true;
-                MessageBox.Show("ddd");
+                link_search_LinkClicked(sender, null);
             }
         }
 

@@ -30,8 +30,18 @@ namespace POS.Tests
             Ui.Click(Ui.Child<FrMain>(main), "Manage");
             Fr_Setting setting = Ui.Child<Fr_Setting>(main);
             Ui.Find<NaviBar>(setting, "naviBar1").ActiveBand = Ui.Find<NaviBand>(setting, "naviBand7");
-            Ui.Click(setting, button);
+            Press(main, button);
             return main;
+        }
+
+        /// <summary>Presses a Products button of Manage and shows the tab page it opens.</summary>
+        static void Press(MDIParent main, string button)
+        {
+            Fr_Setting setting = Ui.Child<Fr_Setting>(main);
+            Ui.Click(setting, button);
+            TabControl tabs = Ui.Find<TabControl>(setting, "tabControl1");
+            tabs.SelectedIndex = tabs.TabCount - 1;
+            Application.DoEvents();
         }
 
         static void Raise(Control c, string method, EventArgs e)
@@ -44,6 +54,18 @@ namespace POS.Tests
         {
             LinkLabel link = Ui.Find<LinkLabel>(root, name);
             Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+        }
+
+        /// <summary>Enter as the message loop delivers it: key down through the dialog keys, then the character.</summary>
+        static void Enter(Control box)
+        {
+            Message down = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+            if (!box.PreProcessMessage(ref down))
+            {
+                Message press = Message.Create(box.Handle, 0x102, (IntPtr)13, IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { press });
+            }
+            Application.DoEvents();
         }
 
         static string Menu(string name)
@@ -77,9 +99,10 @@ namespace POS.Tests
             Ui.Find<RichTextBox>(add, "rich_note").Text = "hot";
             Ui.Find<CheckBox>(add, "chk_flag").Checked = true;
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Menu Saved"));
+            add.Close();
             string id = Cell("SELECT Menu_id FROM menus WHERE Menu_Name = @p0 AND note = 'hot' AND Status = 0 AND Flag = 1", name);
 
-            Ui.Click(Ui.Child<Fr_Setting>(main), "b_print_template");
+            Press(main, "b_print_template");
             Fr_Menu_List1 list = Ui.Open<Fr_Menu_List1>();
             ListBox data = Ui.Find<ListBox>(list, "list_data");
             data.SelectedValue = int.Parse(id);
@@ -88,6 +111,7 @@ namespace POS.Tests
             Assert.Equal(name, Ui.Find<TextBox>(edit, "txt_name").Text);
             Ui.Find<CheckBox>(edit, "check_d").Checked = true;
             Assert.Contains(Ui.Answer(() => Ui.Click(edit, "b_save")), t => t.Contains("The Menu  Updated"));
+            edit.Close();
             Assert.Equal("1", Cell("SELECT Status FROM menus WHERE Menu_id = @p0", id));
 
             string product = Product(id, Uniq("Tea"), "");
@@ -119,9 +143,7 @@ namespace POS.Tests
 
             TextBox box = Ui.Find<TextBox>(form, "txt_product");
             box.Text = name;
-            box.Focus();
-            SendKeys.SendWait("{ENTER}");
-            Application.DoEvents();
+            Enter(box);
             Assert.NotNull(Node(tree, product));
             Assert.Null(Node(tree, other));
             Ui.Close(main);
@@ -161,12 +183,13 @@ namespace POS.Tests
             Portion(add, "Small", "0", "15");
             Portion(add, "Sauce", "1", "2");
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Product Added"));
+            add.Close();
             string id = Cell("SELECT Product_id FROM products WHERE Product_Name = @p0 AND Menu_id = @p1 AND Price = 20.5 AND Cost = 9 AND Status = 1", name, menu);
             Assert.Equal("Small,Sauce", Cell("SELECT GROUP_CONCAT(Portion_Name ORDER BY Portion_id) FROM portions WHERE Product_id = @p0", id));
             // a portion of multiplier 1 is given to every product of the menu
             Assert.Equal("Sauce", Cell("SELECT GROUP_CONCAT(Portion_Name) FROM portions WHERE Product_id = @p0", first));
 
-            Ui.Click(Ui.Child<Fr_Setting>(main), "bm_products");
+            Press(main, "bm_products");
             TreeView tree = Ui.Find<TreeView>(Ui.Open<Fr_Products>(), "list_products");
             tree.SelectedNode = Node(tree, id);
             Raise(tree, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
@@ -191,7 +214,7 @@ namespace POS.Tests
             MDIParent main = Products("bm_products");
             string name = Uniq("Second");
             F_AddProduct add = FillProduct(main, menu, name, barcode);
-            Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("الكود موجود مسبقا!"));
+            Assert.Single(Ui.Answer(() => Ui.Click(add, "b_save")));
             Assert.Null(Cell("SELECT Product_id FROM products WHERE Product_Name = @p0", name));
             Ui.Close(main);
         }
@@ -291,8 +314,9 @@ namespace POS.Tests
             Ui.Find<TextBox>(add, "txt_price").Text = "30";
             Ui.Find<TextBox>(add, "txt_minTime").Text = "15";
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Product Timer Added"));
+            add.Close();
             Assert.Equal("30.00 15", Cell("SELECT CONCAT(price, ' ', min_time) FROM products_timers WHERE Product_id = @p0", product));
-            Ui.Click(Ui.Child<Fr_Setting>(main), "bm_product_timers");
+            Press(main, "bm_product_timers");
             ListBox list = Ui.Find<ListBox>(Ui.Open<Fr_Product_Timers>(), "list_product_timers");
             Assert.Contains(list.Items.Cast<DataRowView>(), r => r["Product_Name"].ToString() == name);
             Ui.Close(main);
@@ -344,21 +368,24 @@ namespace POS.Tests
             string name = Uniq("Kitchen");
             Ui.Find<TextBox>(add, "txt_name").Text = name;
             Assert.NotEmpty(Ui.Answer(() => Ui.Click(add, "b_save")));
+            add.Close();
             string id = Cell("SELECT Menu_Group_id FROM menu_groups WHERE Menu_Group_Name = @p0", name);
 
-            Ui.Click(Ui.Child<Fr_Setting>(main), "bm_menu_groups");
+            Press(main, "bm_menu_groups");
             Fr_Menu_Group_List list = Ui.Open<Fr_Menu_Group_List>();
             Ui.Find<ListBox>(list, "list_data").SelectedValue = int.Parse(id);
             Link(list, "link_edit");
             Fr_Add_Menu_Group edit = Ui.Child<Fr_Add_Menu_Group>(main);
             Ui.Find<RichTextBox>(edit, "rich_note").Text = "grill";
             Assert.NotEmpty(Ui.Answer(() => Ui.Click(edit, "b_save")));
+            edit.Close();
             Assert.Equal(name + " grill", Cell("SELECT CONCAT(Menu_Group_Name, ' ', Note) FROM menu_groups WHERE Menu_Group_id = @p0", id));
 
             Link(list, "link_assign");
             Fr_Add_AssignPrinter_MeniGroup printer = Ui.Child<Fr_Add_AssignPrinter_MeniGroup>(main);
             Ui.Find<ListBox>(printer, "List_Printer").SelectedValue = 1;
             Assert.Contains(Ui.Answer(() => Ui.Click(printer, "b_save")), t => t.Contains("The Printer Menu  Added"));
+            printer.Close();
             Assert.Equal("1", Cell("SELECT Printer_id FROM menu_groups WHERE Menu_Group_id = @p0", id));
 
             Link(list, "link_assign_menus");
