@@ -279,6 +279,8 @@ namespace POS.Module_Tickets
             }
            
             GetTotal_Data(filter);
+            GetServices_Data(filter);
+            GetBalance_Data();
         }
 
 
@@ -422,7 +424,10 @@ namespace POS.Module_Tickets
                 }
                 else if (selectedOrder.Tables[0].Rows[0]["type"].ToString() == "3" && selectedOrder.Tables[0].Rows[0]["status"].ToString() == "0" && selectedOrder.Tables[0].Rows[0]["pending"].ToString() == "0")
                 {
+                    b_paid_order.Enabled = false;
                     b_edit_order.Enabled = true;
+                    b_delivery_out.Enabled = false;
+                    b_delivery_in.Enabled = false;
                 }
                 else
                 {
@@ -932,7 +937,10 @@ namespace POS.Module_Tickets
                 }
                 else if (selectedOrder.Tables[0].Rows[0]["type"].ToString() == "3" && selectedOrder.Tables[0].Rows[0]["status"].ToString() == "0" && selectedOrder.Tables[0].Rows[0]["pending"].ToString() == "0")
                 {
+                    b_paid_order.Enabled = false;
                     b_edit_order.Enabled = true;
+                    b_delivery_out.Enabled = false;
+                    b_delivery_in.Enabled = false;
                 }
                 else
                 {
