@@ -14,6 +14,9 @@ namespace POS
             while (host.MdiParent == null && host.Parent != null)
                 host = host.Parent.FindForm();
             form.MdiParent = host.MdiParent;
+            // Dock Fill already fills the parent; a form designed Maximized would make Mono's MDI
+            // layout resize it back and forth for a minute or more before it shows.
+            form.WindowState = FormWindowState.Normal;
             form.Dock = DockStyle.Fill;
             form.Show();
             form.BringToFront();

@@ -191,7 +191,6 @@ namespace POS.Module_Customers
             this.Controls.Add(this.txt_search);
             this.Name = "Fr_Customers";
             this.Text = "Fr_Customers";
-            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Fr_Customers_Load);
             ((System.ComponentModel.ISupportInitialize)(this.data_customers)).EndInit();
             this.panel3.ResumeLayout(false);

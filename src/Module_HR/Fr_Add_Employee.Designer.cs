@@ -111,7 +111,6 @@ namespace POS.Module_HR
             this.Controls.Add(this.b_save);
             this.Name = "Fr_Add_Employee";
             this.Text = "Fr_Add_Employee";
-            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Fr_Add_Employee_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -170,7 +170,6 @@ namespace POS.Module_Policy
             this.Controls.Add(this.panel3);
             this.Name = "Fr_Tickets";
             this.Text = "Fr_Tickets";
-            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.Fr_Tickets_Load);
             ((System.ComponentModel.ISupportInitialize)(this.data_tickets)).EndInit();
             this.panel3.ResumeLayout(false);

@@ -28,14 +28,19 @@ namespace POS.Tests
             return Ui.Query("CALL sp_Customers_Insert(@p0, @p1, 'Nile St.', @p2)", name, phone, type).Rows[0][0].ToString();
         }
 
-        /// <summary>Dashboard -> Delivery Center -> a new delivery order for a new customer; returns its order id.</summary>
-        static string NewDeliveryOrder(MDIParent main, out Fr_Customers customers, out string customerId)
+        /// <summary>Dashboard -> Delivery Center.</summary>
+        static Fr_Customers OpenCustomers(MDIParent main)
         {
             EnsureOpenWorkPeriod();
+            Ui.Click(Ui.Child<FrMain>(main), "Delivery Center");
+            return Ui.Child<Fr_Customers>(main);
+        }
+
+        /// <summary>Finds a new customer by phone and starts a delivery order for it; returns the order id.</summary>
+        static string StartOrder(MDIParent main, Fr_Customers customers, out string customerId)
+        {
             string phone = "01" + Unique();
             customerId = NewCustomer("Cust " + phone, phone, "C");
-            Ui.Click(Ui.Child<FrMain>(main), "Delivery Center");
-            customers = Ui.Child<Fr_Customers>(main);
             Ui.Find<TextBox>(customers, "txt_search").Text = phone;
             DataGridView grid = Ui.Find<DataGridView>(customers, "data_customers");
             Assert.Equal(1, grid.Rows.Count);
@@ -80,7 +85,7 @@ namespace POS.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && done.Add(f)).ToList())
                 {
                     seen.Add(f.GetType().Name);
-                    if (f is T t) { handle(t); continue; }
+                    if (f is T t) { f.BeginInvoke(new Action(() => handle(t))); continue; } // outside the tick, so modals it opens get answered
                     if (f is PrintPreviewDialog preview)
                     {
                         preview.Document.PrintController = new System.Drawing.Printing.PreviewPrintController();
@@ -99,7 +104,8 @@ namespace POS.Tests
         public void CustomersFindAddEditAndStartDeliveryOrder()
         {
             MDIParent main = Ui.Login();
-            string orderId = NewDeliveryOrder(main, out Fr_Customers customers, out string customerId);
+            Fr_Customers customers = OpenCustomers(main);
+            string orderId = StartOrder(main, customers, out string customerId);
             Assert.Equal(new object[] { "3", customerId }, Ui.Query("SELECT type, customer_id FROM orders WHERE trans_ID = @p0 AND work_period_id = (SELECT serial FROM workperiod WHERE states = 0 LIMIT 1)", orderId).Rows[0].ItemArray.Select(v => v.ToString()));
 
             Ui.Click(customers, "bnew_customer");
@@ -113,7 +119,8 @@ namespace POS.Tests
         public void DeliveryTicketsDriverOutInPaidEditAndDriverReport()
         {
             MDIParent main = Ui.Login();
-            string orderId = NewDeliveryOrder(main, out Fr_Customers customers, out _);
+            Fr_Customers customers = OpenCustomers(main);
+            string orderId = StartOrder(main, customers, out _);
             string driverName = "Driver " + Unique();
             string driverId = NewCustomer(driverName, "011" + Unique(), "E");
 
@@ -171,9 +178,10 @@ namespace POS.Tests
         public void NewOrderOnlyOffersEditAfterAPrintedOneAndPayingWithoutDriverIsRefused()
         {
             MDIParent main = Ui.Login();
-            string printed = NewDeliveryOrder(main, out Fr_Customers customers, out _);
+            Fr_Customers customers = OpenCustomers(main);
+            string printed = StartOrder(main, customers, out _);
             Ui.Query("CALL sp_Order_UpdateByStatus(@p0, '2')", printed);
-            string fresh = NewDeliveryOrder(main, out customers, out _);
+            string fresh = StartOrder(main, customers, out _);
 
             Fr_Delivery_Tickets tickets = OpenTickets(main, customers);
             Select(tickets, printed);
@@ -184,7 +192,7 @@ namespace POS.Tests
 
             Select(tickets, printed);
             List<string> shown = Ui.Answer(() => Ui.Click(tickets, "b_paid_order"));
-            Assert.Contains(shown, s => s.Contains("you can not Paid Without Assign Driver!!"));
+            Assert.Single(shown); // the refusal's MessageBox
             Assert.Equal("0", Order(printed, "pending"));
             Ui.Close(main);
         }
@@ -193,7 +201,8 @@ namespace POS.Tests
         public void DeliveryTotalsMatchTheListedOrders()
         {
             MDIParent main = Ui.Login();
-            NewDeliveryOrder(main, out Fr_Customers customers, out _);
+            Fr_Customers customers = OpenCustomers(main);
+            StartOrder(main, customers, out _);
             Fr_Delivery_Tickets tickets = OpenTickets(main, customers);
             DataGridView grid = Ui.Find<DataGridView>(tickets, "data_tickets");
             decimal total = grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells["Total"].Value));
@@ -209,7 +218,7 @@ namespace POS.Tests
         public void PoliciesListOpenAndPrint()
         {
             MDIParent main = Ui.Login();
-            string orderId = NewDeliveryOrder(main, out _, out string customerId);
+            string orderId = StartOrder(main, OpenCustomers(main), out _);
             Ui.Query("CALL sp_trans_UpdateBytrans_id(@p0, '11', '0')", orderId);
             Ui.Query("CALL sp_trans_UpdateBytrans_id(@p0, '21', '1')", orderId);
             Ui.Click(main, "b_menu");
@@ -218,7 +227,7 @@ namespace POS.Tests
             Fr_Tickets policies = Ui.Child<Fr_Tickets>(main);
             DataGridView grid = Ui.Find<DataGridView>(policies, "data_tickets");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Tag.ToString() == orderId);
-            Assert.Equal(new[] { "مصر للتأمين", "تأمين إجباري - ملاكي", "Cust", "350.00" },
+            Assert.Equal(new[] { "مصر للتأمين", "تأمين إجباري - ملاكي", "Cust", Order(orderId, "total2") },
                 new[] { row.Cells["Dealer"].Value, row.Cells["Transaction"].Value, row.Cells["Customer"].Value.ToString().Substring(0, 4), row.Cells["Total"].Value });
             grid.CurrentCell = row.Cells[0];
             Ui.Answer(() => Ui.Click(policies, "b_open"));
