@@ -14,9 +14,10 @@ namespace POS
             while (host.MdiParent == null && host.Parent != null)
                 host = host.Parent.FindForm();
             form.MdiParent = host.MdiParent;
-            // A maximized child fills the parent already; docking it too makes Mono resize it forever.
-            if (form.WindowState != FormWindowState.Maximized)
-                form.Dock = DockStyle.Fill;
+            // Dock Fill already fills the parent; a form designed Maximized would make Mono's MDI
+            // layout resize it back and forth for a minute or more before it shows.
+            form.WindowState = FormWindowState.Normal;
+            form.Dock = DockStyle.Fill;
             form.Show();
             form.BringToFront();
             form.Focus();
