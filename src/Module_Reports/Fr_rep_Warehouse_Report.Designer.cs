@@ -19,9 +19,6 @@ namespace POS.Module_Reports
             // 
             // Fr_rep_Warehouse_Report
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 450);
             this.Name = "Fr_rep_Warehouse_Report";
             this.Text = "Fr_rep_Warehouse_Report";
             this.ResumeLayout(false);

@@ -1,14 +1,16 @@
-using System;
-using System.Windows.Forms;
-
 namespace POS.Module_Reports
 {
-    public partial class Fr_rep_Warehouse_Report : Form
+    /// <summary>
+    /// Stock per product and branch.
+    /// </summary>
+    public partial class Fr_rep_Warehouse_Report : Fr_rep_base_report
     {
 
         public Fr_rep_Warehouse_Report()
         {
             InitializeComponent();
+            Report = "rep_Warehouse_Report";
+            ByDate = false;
         }
     }
 }

@@ -1,14 +1,16 @@
-using System;
-using System.Windows.Forms;
-
 namespace POS.Module_Reports
 {
-    public partial class Fr_rep_inventory_report : Form
+    /// <summary>
+    /// Stock per product of the branch: the stock rows less the counts sold.
+    /// </summary>
+    public partial class Fr_rep_inventory_report : Fr_rep_base_report
     {
 
         public Fr_rep_inventory_report()
         {
             InitializeComponent();
+            Report = "rep_inventory_report";
+            ByDate = false;
         }
     }
 }

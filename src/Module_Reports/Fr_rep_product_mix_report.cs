@@ -1,14 +1,15 @@
-using System;
-using System.Windows.Forms;
-
 namespace POS.Module_Reports
 {
-    public partial class Fr_rep_product_mix_report : Form
+    /// <summary>
+    /// Quantity and amount sold per product (or policy package) in the range.
+    /// </summary>
+    public partial class Fr_rep_product_mix_report : Fr_rep_base_report
     {
 
         public Fr_rep_product_mix_report()
         {
             InitializeComponent();
+            Report = "rep_product_mix_report";
         }
     }
 }

@@ -1,14 +1,15 @@
-using System;
-using System.Windows.Forms;
-
 namespace POS.Module_Reports
 {
-    public partial class Fr_rep_tickets_report : Form
+    /// <summary>
+    /// The orders of the range and branch: number, date, user, customer, type, total and status.
+    /// </summary>
+    public partial class Fr_rep_tickets_report : Fr_rep_base_report
     {
 
         public Fr_rep_tickets_report()
         {
             InitializeComponent();
+            Report = "rep_tickets_report";
         }
     }
 }

@@ -28,7 +28,9 @@ namespace POS.Properties
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,1433;Initial Catalog=IPOS;User ID=pos;Password=pos")]
         public string POSConnectionString
         {
-            get { return ((string)(this["POSConnectionString"])); }
+            // The entry of app.config's connectionStrings, as .NET's settings provider reads it for a
+            // connection-string setting; Mono's provider reads only the default value.
+            get { return global::System.Configuration.ConfigurationManager.ConnectionStrings["POS.Properties.Settings.POSConnectionString"]?.ConnectionString ?? ((string)(this["POSConnectionString"])); }
         }
     }
 }
