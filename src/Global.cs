@@ -14,7 +14,10 @@ namespace POS
             while (host.MdiParent == null && host.Parent != null)
                 host = host.Parent.FindForm();
             form.MdiParent = host.MdiParent;
-            form.Dock = DockStyle.Fill;
+            // A maximized child already fills the parent; docking it too makes Mono's MDI layout
+            // alternate between the two bounds without end.
+            if (form.WindowState != FormWindowState.Maximized)
+                form.Dock = DockStyle.Fill;
             form.Show();
             form.BringToFront();
             form.Focus();

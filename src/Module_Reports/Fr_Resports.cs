@@ -244,7 +244,6 @@ namespace POS.Module_Reports
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl1.Location = new System.Drawing.Point(211, 25);
             this.tabControl1.Name = "tabControl1";
-            this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(656, 596);
             this.tabControl1.TabIndex = 21;
             // 

@@ -21,21 +21,25 @@ namespace POS.Module_Reports
             this.label2 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
+            // comb_branche
+            // 
+            this.comb_branche.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
+            // 
             // comb_driver
             // 
-            this.comb_driver.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.comb_driver.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.comb_driver.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comb_driver.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.comb_driver.Font = new System.Drawing.Font("Trebuchet MS", 17F);
             this.comb_driver.FormattingEnabled = true;
             this.comb_driver.Location = new System.Drawing.Point(305, 57);
             this.comb_driver.Name = "comb_driver";
-            this.comb_driver.Size = new System.Drawing.Size(473, 36);
+            this.comb_driver.Size = new System.Drawing.Size(288, 36);
             this.comb_driver.TabIndex = 129;
             // 
             // label2
             // 
-            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Trebuchet MS", 9F);
             this.label2.Location = new System.Drawing.Point(303, 38);
