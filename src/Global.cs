@@ -14,8 +14,7 @@ namespace POS
             while (host.MdiParent == null && host.Parent != null)
                 host = host.Parent.FindForm();
             form.MdiParent = host.MdiParent;
-            // A maximized child already fills the parent; docking it too makes Mono's MDI layout
-            // alternate between the two bounds without end.
+            // A maximized child fills the parent already; docking it too makes Mono resize it forever.
             if (form.WindowState != FormWindowState.Maximized)
                 form.Dock = DockStyle.Fill;
             form.Show();
