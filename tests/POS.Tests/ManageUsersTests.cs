@@ -45,11 +45,14 @@ namespace POS.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Selects the row with value in the list form's list_data and follows its link.</summary>
-        static void Pick(Control list, object value, string link)
+        /// <summary>Selects the row with value in the list form's list_data (if given), follows its link and returns the form it opened.</summary>
+        static T Pick<T>(MDIParent main, Control list, string link, object value = null) where T : Form
         {
-            Ui.Find<ListBox>(list, "list_data").SelectedValue = value;
+            List<T> before = main.MdiChildren.OfType<T>().ToList();
+            if (value != null)
+                Ui.Find<ListBox>(list, "list_data").SelectedValue = value;
             Link(list, link);
+            return main.MdiChildren.OfType<T>().Except(before).Single();
         }
 
         static List<string> Save(Form form) => Ui.Answer(() => Ui.Click(form, "b_save"));
@@ -58,8 +61,7 @@ namespace POS.Tests
 
         static int AddRole(MDIParent main, Fr_Setting fs, string name, bool admin, params string[] modules)
         {
-            Link(Screen<Fr_Role>(fs, "naviBand5", "bm_roles"), "link_add");
-            Fr_Role_Add add = Ui.Child<Fr_Role_Add>(main);
+            Fr_Role_Add add = Pick<Fr_Role_Add>(main, Screen<Fr_Role>(fs, "naviBand5", "bm_roles"), "link_add");
             Ui.Find<TextBox>(add, "txtrole").Text = name;
             Ui.Find<CheckBox>(add, "chadmin").Checked = admin;
             CheckedListBox list = Ui.Find<CheckedListBox>(add, "checked_list");
@@ -71,8 +73,7 @@ namespace POS.Tests
 
         static Fr_User_Add AddUser(MDIParent main, Fr_Setting fs, string name, string pin, int role, out List<string> shown)
         {
-            Link(Screen<Fr_User>(fs, "naviBand5", "b_user_list"), "link_add");
-            Fr_User_Add add = Ui.Child<Fr_User_Add>(main);
+            Fr_User_Add add = Pick<Fr_User_Add>(main, Screen<Fr_User>(fs, "naviBand5", "b_user_list"), "link_add");
             Ui.Find<TextBox>(add, "txt_UserName").Text = name;
             Ui.Find<TextBox>(add, "txt_pin_code").Text = pin;
             Ui.Find<ComboBox>(add, "comb_roles").SelectedValue = role.ToString();
@@ -90,8 +91,7 @@ namespace POS.Tests
 
             for (int round = 0; round < 2; round++)
             {
-                Pick(Screen<Fr_Role>(fs, "naviBand5", "bm_roles"), role, "link_edit");
-                Fr_Role_Add edit = Ui.Child<Fr_Role_Add>(main);
+                Fr_Role_Add edit = Pick<Fr_Role_Add>(main, Screen<Fr_Role>(fs, "naviBand5", "bm_roles"), "link_edit", role);
                 CheckedListBox list = Ui.Find<CheckedListBox>(edit, "checked_list");
                 Assert.Equal(new[] { "POS", "Reports" }, list.CheckedItems.Cast<object>().Select(list.GetItemText));
                 Assert.Equal(round == 1, Ui.Find<CheckBox>(edit, "chadmin").Checked);
@@ -137,8 +137,7 @@ namespace POS.Tests
             Assert.Equal("1", Cell("select count(*) from users where string1 = @p0", pin));
 
             int role = Convert.ToInt32(Cell("select max(serial) from roles"));
-            Pick(Screen<Fr_User>(fs, "naviBand5", "b_user_list"), Convert.ToInt32(id), "link_edit");
-            Fr_User_Add edit = Ui.Child<Fr_User_Add>(main);
+            Fr_User_Add edit = Pick<Fr_User_Add>(main, Screen<Fr_User>(fs, "naviBand5", "b_user_list"), "link_edit", Convert.ToInt32(id));
             Assert.Equal(pin, Ui.Find<TextBox>(edit, "txt_pin_code").Text);
             Assert.Equal("1", Ui.Find<ComboBox>(edit, "comb_roles").SelectedValue);
             Ui.Find<TextBox>(edit, "txt_UserName").Text = name + " B";
@@ -164,8 +163,7 @@ namespace POS.Tests
             {
                 for (int round = 0; round < 2; round++)
                 {
-                    Pick(Screen<Fr_User>(fs, "naviBand5", "b_user_list"), id, link);
-                    Form assign = main.MdiChildren.Last(f => !f.IsDisposed && (f is Fr_User_Machine || f is User_Site));
+                    Form assign = Pick<Form>(main, Screen<Fr_User>(fs, "naviBand5", "b_user_list"), link, id);
                     ListBox list = Ui.Find<ListBox>(assign, box);
                     if (round == 0)
                     {
@@ -204,16 +202,14 @@ namespace POS.Tests
         {
             Fr_Setting fs = Manage(out MDIParent main);
             string name = "Site " + Tag;
-            Link(Screen<Fr_Sites>(fs, "naviBand1", "bm_department"), "link_add");
-            Fr_Sites_add add = Ui.Child<Fr_Sites_add>(main);
+            Fr_Sites_add add = Pick<Fr_Sites_add>(main, Screen<Fr_Sites>(fs, "naviBand1", "bm_department"), "link_add");
             Ui.Find<TextBox>(add, "txt_department").Text = name;
             Ui.Find<RichTextBox>(add, "rich_address").Text = "Giza";
             Ui.Find<TextBox>(add, "txtuser_code").Text = "U1";
             Assert.Contains(Save(add), s => s.Contains("The Site Added"));
             int id = Convert.ToInt32(Cell("select Depart_id from departments where Depart_Name = @p0", name));
 
-            Pick(Screen<Fr_Sites>(fs, "naviBand1", "bm_department"), id, "link_edit");
-            Fr_Sites_add edit = Ui.Child<Fr_Sites_add>(main);
+            Fr_Sites_add edit = Pick<Fr_Sites_add>(main, Screen<Fr_Sites>(fs, "naviBand1", "bm_department"), "link_edit", id);
             Assert.Equal("U1", Ui.Find<TextBox>(edit, "txtuser_code").Text);
             Ui.Find<TextBox>(edit, "txtuser_code").Text = "U2";
             Ui.Find<RichTextBox>(edit, "rich_notes").Text = "second floor";
@@ -228,22 +224,19 @@ namespace POS.Tests
         {
             Fr_Setting fs = Manage(out MDIParent main);
             string code = "M" + Tag;
-            Link(Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), "link_add");
-            Fr_AddMachines add = Ui.Child<Fr_AddMachines>(main);
+            Fr_AddMachines add = Pick<Fr_AddMachines>(main, Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), "link_add");
             Ui.Find<TextBox>(add, "txt_machine_nam2").Text = "Till " + Tag;
             Ui.Find<TextBox>(add, "txt_machine_nam").Text = code;
             Save(add);
             int id = Convert.ToInt32(Cell("select Machine_id from machines where string2 = @p0", code));
 
-            Pick(Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), id, "link_edit");
-            Fr_AddMachines edit = Ui.Child<Fr_AddMachines>(main);
+            Fr_AddMachines edit = Pick<Fr_AddMachines>(main, Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), "link_edit", id);
             Assert.Equal("Till " + Tag, Ui.Find<TextBox>(edit, "txt_machine_nam2").Text);
             Ui.Find<TextBox>(edit, "txt_machine_nam2").Text = "Front " + Tag;
             Save(edit);
             Assert.Equal("Front " + Tag, Cell("select string1 from machines where Machine_id = @p0", id));
 
-            Pick(Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), id, "link_assign");
-            Fr_Assign_PrinterMachine assign = Ui.Child<Fr_Assign_PrinterMachine>(main);
+            Fr_Assign_PrinterMachine assign = Pick<Fr_Assign_PrinterMachine>(main, Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), "link_assign", id);
             Ui.Find<ListBox>(assign, "List_Printer").SelectedValue = 1;
             Assert.Contains(Save(assign), s => s.Contains("Added"));
             Assert.Equal("1", Cell("select group_concat(Printer_id) from machine_printers where Machine_id = @p0", id));
@@ -255,15 +248,13 @@ namespace POS.Tests
         {
             Fr_Setting fs = Manage(out MDIParent main);
             string name = "Company " + Tag;
-            Link(Screen<Fr_CompanyProfile>(fs, "naviBand1", "bm_companyProfile"), "link_add");
-            Fr_CompanyProfile_Add add = Ui.Child<Fr_CompanyProfile_Add>(main);
+            Fr_CompanyProfile_Add add = Pick<Fr_CompanyProfile_Add>(main, Screen<Fr_CompanyProfile>(fs, "naviBand1", "bm_companyProfile"), "link_add");
             Ui.Find<TextBox>(add, "txt_name").Text = name;
             Ui.Find<RichTextBox>(add, "rich_note").Text = "first";
             Save(add);
             int id = Convert.ToInt32(Cell("select serial from setting where kind = 1 and str1 = @p0", name));
 
-            Pick(Screen<Fr_CompanyProfile>(fs, "naviBand1", "bm_companyProfile"), id, "link_edit");
-            Fr_CompanyProfile_Add edit = Ui.Child<Fr_CompanyProfile_Add>(main);
+            Fr_CompanyProfile_Add edit = Pick<Fr_CompanyProfile_Add>(main, Screen<Fr_CompanyProfile>(fs, "naviBand1", "bm_companyProfile"), "link_edit", id);
             Assert.Equal("first", Ui.Find<RichTextBox>(edit, "rich_note").Text);
             Ui.Find<RichTextBox>(edit, "rich_note").Text = "second";
             Save(edit);
