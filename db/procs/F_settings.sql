@@ -8,11 +8,6 @@ BEGIN
   FROM printers WHERE p_Printer_id IN ('-999', '0') OR Printer_id = p_Printer_id ORDER BY Printer_id;
 END//
 
-CREATE OR REPLACE PROCEDURE sp_Printers_Select(p_Printer_id VARCHAR(20))
-BEGIN
-  CALL sp_printer_Select(p_Printer_id);
-END//
-
 CREATE OR REPLACE PROCEDURE sp_printer_insert(p_Printer_Name VARCHAR(100), p_Printer VARCHAR(255), p_Copy VARCHAR(20))
 BEGIN
   INSERT INTO printers (Printer_Name, Printer, Copy) VALUES (p_Printer_Name, p_Printer, IFNULL(NULLIF(p_Copy, ''), 1));
@@ -23,24 +18,6 @@ CREATE OR REPLACE PROCEDURE sp_printer_Update(p_Printer_id VARCHAR(20), p_Printe
 BEGIN
   UPDATE printers SET Printer_Name = p_Printer_Name, Printer = p_Printer, Copy = IFNULL(NULLIF(p_Copy, ''), 1)
   WHERE Printer_id = p_Printer_id;
-END//
-
--- With 0 the machines (Fr_User_Machine); with a machine key the printers assigned to it.
-CREATE OR REPLACE PROCEDURE sp_GetMachines_Select(p_Machine_id VARCHAR(20))
-BEGIN
-  IF p_Machine_id IN ('-999', '0') THEN
-    SELECT Machine_id, string1 AS Machine_Name2, string1, string2 FROM machines ORDER BY Machine_id;
-  ELSE
-    SELECT mp.Machine_id, mp.Printer_id, p.Printer_Name
-    FROM machine_printers mp JOIN printers p ON p.Printer_id = mp.Printer_id
-    WHERE mp.Machine_id = p_Machine_id ORDER BY mp.Printer_id;
-  END IF;
-END//
-
-CREATE OR REPLACE PROCEDURE sp_Machines_UpdateByPrinter(p_Machine_id VARCHAR(20), p_Printer_id VARCHAR(20))
-BEGIN
-  INSERT IGNORE INTO machine_printers (Machine_id, Printer_id) VALUES (p_Machine_id, p_Printer_id);
-  SELECT p_Printer_id AS Printer_id;
 END//
 
 -- Menus of a printer: called with (printer) by Fr_Assign_Printers and with ('0', menu group) by
@@ -137,42 +114,6 @@ CREATE OR REPLACE PROCEDURE sp_Account_Type_UpdateByFlag(p_Flag VARCHAR(20), p_A
 BEGIN
   UPDATE account_types SET Account_type = p_Account_type, Account_type2 = p_Account_type2 WHERE Flag = p_Flag;
   SELECT p_Flag AS Flag;
-END//
-
--- Setting rows by kind (1 company profile, 2 SMS gateway): str1..str7 are read as string1..string7.
-CREATE OR REPLACE PROCEDURE sp_setting_Select(p_serial VARCHAR(20), p_kind VARCHAR(20))
-BEGIN
-  SELECT setting.*, str1 AS string1, str2 AS string2, str3 AS string3, str4 AS string4, str5 AS string5,
-    str6 AS string6, str7 AS string7
-  FROM setting WHERE (p_serial IN ('-999', '0') OR serial = p_serial) AND kind = IFNULL(p_kind, kind)
-  ORDER BY serial;
-END//
-
-CREATE OR REPLACE PROCEDURE sp_setting_insert(p_string1 VARCHAR(255), p_string2 VARCHAR(255), p_string3 VARCHAR(255),
-  p_string4 VARCHAR(255), p_string5 VARCHAR(255), p_string6 VARCHAR(255), p_note TEXT, p_string7 VARCHAR(255), p_kind VARCHAR(20))
-BEGIN
-  INSERT INTO setting (str1, str2, str3, str4, str5, str6, note, str7, kind)
-  VALUES (p_string1, p_string2, p_string3, p_string4, p_string5, p_string6, p_note, p_string7, IFNULL(p_kind, 1));
-  SELECT LAST_INSERT_ID() AS serial;
-END//
-
-CREATE OR REPLACE PROCEDURE sp_setting_Update(p_string1 VARCHAR(255), p_string2 VARCHAR(255), p_string3 VARCHAR(255),
-  p_string4 VARCHAR(255), p_string5 VARCHAR(255), p_string6 VARCHAR(255), p_note TEXT, p_string7 VARCHAR(255),
-  p_serial VARCHAR(20), p_kind VARCHAR(20))
-BEGIN
-  UPDATE setting SET str1 = p_string1, str2 = p_string2, str3 = p_string3, str4 = p_string4, str5 = p_string5,
-    str6 = p_string6, note = p_note, str7 = p_string7
-  WHERE serial = p_serial AND kind = IFNULL(p_kind, kind);
-END//
-
--- Customers' points: the filter matches a phone or a name; type 'C' customers, 'E' employees.
-CREATE OR REPLACE PROCEDURE sp_Customers_Select_ByPhone(p_customer_id VARCHAR(20), p_phone VARCHAR(50), p_type VARCHAR(5))
-BEGIN
-  SELECT customer_id, customer_name, phone, address, points, type FROM customers
-  WHERE (p_customer_id IN ('-999', '0') OR customer_id = p_customer_id)
-    AND (p_phone = '-999' OR phone LIKE CONCAT('%', p_phone, '%') OR customer_name LIKE CONCAT('%', p_phone, '%'))
-    AND type = p_type
-  ORDER BY customer_name;
 END//
 
 CREATE OR REPLACE PROCEDURE sp_Customer_Point_Update(p_customer_id VARCHAR(20), p_points VARCHAR(20))

@@ -21,6 +21,11 @@ namespace POS.Module_Settings
 
         private void Fr_SMS_Getway_Load(object sender, EventArgs e)
         {
+            GetData();
+        }
+
+        private void GetData()
+        {
             foreach (DataRow dr in SQLDL_.db_Select_ds_Exc_Query("sp_setting_Select", new SqlParameter("@p_serial", "-999"), new SqlParameter("@p_kind", "2")).Tables[0].Rows)
             {
                 serial = dr["serial"].ToString();
@@ -35,14 +40,14 @@ namespace POS.Module_Settings
         {
             SqlParameter[] values =
             {
-                new SqlParameter("@p_string1", txt_address.Text),
-                new SqlParameter("@p_string2", txt_user.Text),
-                new SqlParameter("@p_string3", txt_password.Text),
-                new SqlParameter("@p_string4", txt_sender.Text),
-                new SqlParameter("@p_string5", ""),
-                new SqlParameter("@p_string6", ""),
+                new SqlParameter("@p_s1", txt_address.Text),
+                new SqlParameter("@p_s2", txt_user.Text),
+                new SqlParameter("@p_s3", txt_password.Text),
+                new SqlParameter("@p_s4", txt_sender.Text),
+                new SqlParameter("@p_s5", ""),
+                new SqlParameter("@p_s6", ""),
                 new SqlParameter("@p_note", ""),
-                new SqlParameter("@p_string7", ""),
+                new SqlParameter("@p_s7", ""),
                 new SqlParameter("@p_kind", "2")
             };
             if (serial != null)
@@ -54,7 +59,8 @@ namespace POS.Module_Settings
             }
             else
             {
-                serial = SQLDL_.db_Execute_exc_Query("sp_setting_insert", values);
+                SQLDL_.db_Execute_Query("sp_setting_insert", values);
+                GetData();
             }
             Messages message = new Messages();
             message.lbmessage.Text = "The SMS gateway settings have been saved.";

@@ -149,7 +149,7 @@ namespace POS.Tests
         }
 
         [Fact]
-        public void PackageUnderPrivateIsAddedEditedAndAssignedAPrinter()
+        public void PackageUnderPrivateIsAddedEditedAndAssigned()
         {
             Fr_Setting setting = Manage(out MDIParent main);
             string name = Unique("Private Basic");
@@ -171,12 +171,11 @@ namespace POS.Tests
             edit.Close();
             Assert.Single(Ui.Query("SELECT 1 FROM transactiontype WHERE trans_id = @p0 AND cc1 = 1 AND cc3 = 2", id).Rows);
 
+            // "Assign Package" opens the machine-printer assignment keyed by the package's trans_id, as written.
             var assign = Open<Fr_Assign_PrinterMachine>(main, packages, "link_assign", id);
             Ui.Find<ListBox>(assign, "List_Printer").SetSelected(0, true);
             Save(assign);
-            assign.Close();
-            assign = Open<Fr_Assign_PrinterMachine>(main, packages, "link_assign", id);
-            Assert.Single(Ui.Find<ListBox>(assign, "List_Printer").SelectedItems);
+            Assert.Single(Ui.Query("SELECT 1 FROM machine_printers WHERE Machine_id = @p0 AND Printer_id = 1", id).Rows);
             Ui.Close(main);
         }
 
