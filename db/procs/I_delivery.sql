@@ -1,15 +1,7 @@
 DELIMITER //
 
--- Customers (type C), drivers (type E) and employees (type S) share the customers table.
-
-CREATE OR REPLACE PROCEDURE sp_Customers_Select_ByPhone(p_customer_id VARCHAR(20), p_phone VARCHAR(50), p_type VARCHAR(5))
-BEGIN
-  SELECT customer_id, customer_name, phone, address, points, type FROM customers
-  WHERE (p_customer_id IN ('-999', '0') OR customer_id = p_customer_id)
-    AND (IFNULL(p_phone, '-999') = '-999' OR phone LIKE CONCAT('%', p_phone, '%'))
-    AND (IFNULL(p_type, '-999') = '-999' OR type = p_type)
-  ORDER BY customer_name;
-END//
+-- Customers (type C), drivers (type E) and employees (type S) share the customers table
+-- (find by phone: F_settings.sql; update and the order's customer: D_pos2.sql).
 
 CREATE OR REPLACE PROCEDURE sp_GetCustomers_Select(p_customer_id VARCHAR(20), p_name VARCHAR(150), p_type VARCHAR(5))
 BEGIN
@@ -25,13 +17,6 @@ BEGIN
   INSERT INTO customers (customer_name, phone, address, type)
   VALUES (IFNULL(p_customer_name, ''), IFNULL(p_phone, ''), IFNULL(p_address, ''), IFNULL(p_type, 'C'));
   SELECT LAST_INSERT_ID() AS customer_id;
-END//
-
-CREATE OR REPLACE PROCEDURE sp_Customers_Update(p_customer_id VARCHAR(20), p_customer_name VARCHAR(150), p_phone VARCHAR(50), p_address VARCHAR(255))
-BEGIN
-  UPDATE customers SET customer_name = IFNULL(p_customer_name, ''), phone = IFNULL(p_phone, ''), address = IFNULL(p_address, '')
-  WHERE customer_id = p_customer_id;
-  SELECT ROW_COUNT() AS Log;
 END//
 
 -- Drivers on shift are the type E rows with pending 1 (Ft_Load_Drivers).
@@ -57,12 +42,6 @@ END//
 CREATE OR REPLACE PROCEDURE sp_Customer_UpdateByPending(p_customer_id VARCHAR(20), p_pending VARCHAR(20))
 BEGIN
   UPDATE customers SET pending = p_pending WHERE customer_id = p_customer_id;
-END//
-
-CREATE OR REPLACE PROCEDURE sp_GetAccount_Type(p_Flag VARCHAR(20))
-BEGIN
-  SELECT serial, Flag, Account_type_id, Account_type, Account_type2 FROM account_types
-  WHERE Flag = p_Flag ORDER BY Account_type_id;
 END//
 
 CREATE OR REPLACE PROCEDURE sp_Order_Type_Select()
@@ -111,11 +90,6 @@ END//
 CREATE OR REPLACE PROCEDURE sp_Order_UpdateByPending(p_trans_id VARCHAR(20), p_pending VARCHAR(20))
 BEGIN
   UPDATE orders SET pending = p_pending WHERE trans_ID = p_trans_id;
-END//
-
-CREATE OR REPLACE PROCEDURE sp_Order_UpdateByCustomer(p_trans_id VARCHAR(20), p_customer_id VARCHAR(20))
-BEGIN
-  UPDATE orders SET customer_id = p_customer_id WHERE trans_ID = p_trans_id;
 END//
 
 -- One row of sums per driver for the "End Driver" report (Fr_Delivery_IN_Out flag 3).

@@ -36,7 +36,7 @@ namespace POS.Module_HR
             Messages msg = new Messages();
             if (indexvaluep != null)
             {
-                SQLDL_.db_Execute_Query("sp_Customers_Update", new SqlParameter("@p_customer_id", indexvaluep),
+                SQLDL_.db_Execute_Query("sp_Customer_Update", new SqlParameter("@p_customer_id", indexvaluep),
                     new SqlParameter("@p_customer_name", txt_name.Text), new SqlParameter("@p_phone", txt_phone.Text),
                     new SqlParameter("@p_address", txt_address.Text));
                 msg.lbmessage.Text = "The Employee Updated .";

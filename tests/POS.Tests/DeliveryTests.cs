@@ -23,11 +23,6 @@ namespace POS.Tests
                 Ui.Query("CALL sp_Workperiod_insert(@p0, NULL, 'delivery tests', 1)", "T" + Unique());
         }
 
-        static string NewCustomer(string name, string phone, string type)
-        {
-            return Ui.Query("CALL sp_Customers_Insert(@p0, @p1, 'Nile St.', @p2)", name, phone, type).Rows[0][0].ToString();
-        }
-
         /// <summary>Dashboard -> Delivery Center.</summary>
         static Fr_Customers OpenCustomers(MDIParent main)
         {
@@ -36,14 +31,21 @@ namespace POS.Tests
             return Ui.Child<Fr_Customers>(main);
         }
 
-        /// <summary>Finds a new customer by phone and starts a delivery order for it; returns the order id.</summary>
+        /// <summary>Adds a customer through Fr_Customer_Add, finds it by phone and starts a delivery order for it; returns the order id.</summary>
         static string StartOrder(MDIParent main, Fr_Customers customers, out string customerId)
         {
             string phone = "01" + Unique();
-            customerId = NewCustomer("Cust " + phone, phone, "C");
+            Ui.Click(customers, "bnew_customer");
+            Fr_Customer_Add add = Ui.Child<Fr_Customer_Add>(main);
+            Assert.Equal("", add.OrderId);
+            Ui.Find<TextBox>(add, "txt_phone").Text = phone;
+            Ui.Find<TextBox>(add, "txt_customer_name").Text = "Cust " + phone;
+            Ui.Find<TextBox>(add, "txt_address").Text = "Nile St.";
+            Ui.Answer(() => Ui.Click(add, "b_save"));
             Ui.Find<TextBox>(customers, "txt_search").Text = phone;
             DataGridView grid = Ui.Find<DataGridView>(customers, "data_customers");
             Assert.Equal(1, grid.Rows.Count);
+            customerId = grid.Rows[0].Cells[0].Tag.ToString();
             grid.CurrentCell = grid.Rows[0].Cells[0];
             Ui.Click(customers, "bnew_order");
             return Ui.Child<Pos2>(main).OrderId;
@@ -108,10 +110,12 @@ namespace POS.Tests
             string orderId = StartOrder(main, customers, out string customerId);
             Assert.Equal(new object[] { "3", customerId }, Ui.Query("SELECT type, customer_id FROM orders WHERE trans_ID = @p0 AND work_period_id = (SELECT serial FROM workperiod WHERE states = 0 LIMIT 1)", orderId).Rows[0].ItemArray.Select(v => v.ToString()));
 
-            Ui.Click(customers, "bnew_customer");
-            Assert.Equal("", Ui.Child<Fr_Customer_Add>(main).OrderId);
             Ui.Click(customers, "bedit_customer");
-            Assert.Equal(customerId, Ui.Child<Fr_Customer_Add>(main).indexvalue);
+            Fr_Customer_Add edit = Ui.Child<Fr_Customer_Add>(main);
+            Assert.Equal(customerId, edit.indexvalue);
+            Ui.Find<TextBox>(edit, "txt_customer_name").Text = "Edited " + customerId;
+            Ui.Answer(() => Ui.Click(edit, "b_save"));
+            Assert.Equal("Edited " + customerId + "/C", string.Join("/", Ui.Query("SELECT customer_name, type FROM customers WHERE customer_id = @p0", customerId).Rows[0].ItemArray));
             Ui.Close(main);
         }
 
@@ -122,7 +126,8 @@ namespace POS.Tests
             Fr_Customers customers = OpenCustomers(main);
             string orderId = StartOrder(main, customers, out _);
             string driverName = "Driver " + Unique();
-            string driverId = NewCustomer(driverName, "011" + Unique(), "E");
+            // No screen of the program adds drivers (type E).
+            string driverId = Ui.Query("CALL sp_Customers_Insert(@p0, '011', '', 'E')", driverName).Rows[0][0].ToString();
 
             Fr_Delivery_Tickets tickets = OpenTickets(main, customers);
             DataGridViewRow row = Select(tickets, orderId);
