@@ -116,6 +116,16 @@ BEGIN
   SELECT p_Flag AS Flag;
 END//
 
+-- Customers by phone (or name) and type: 'C' customers, 'E' employees; '-999' means all.
+CREATE OR REPLACE PROCEDURE sp_Customers_Select_ByPhone(p_customer_id VARCHAR(20), p_phone VARCHAR(50), p_type VARCHAR(5))
+BEGIN
+  SELECT customer_id, customer_name, phone, address, points, type FROM customers
+  WHERE (p_customer_id IN ('-999', '0') OR customer_id = p_customer_id)
+    AND (p_phone = '-999' OR phone LIKE CONCAT('%', p_phone, '%') OR customer_name LIKE CONCAT('%', p_phone, '%'))
+    AND type = p_type
+  ORDER BY customer_name;
+END//
+
 CREATE OR REPLACE PROCEDURE sp_Customer_Point_Update(p_customer_id VARCHAR(20), p_points VARCHAR(20))
 BEGIN
   UPDATE customers SET points = p_points WHERE customer_id = p_customer_id;
