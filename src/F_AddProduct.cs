@@ -335,7 +335,7 @@ namespace POS
             foreach (DataRow r in ds_product.Tables[0].Rows)
             {
                 txt_product_name.Text = r["Product_Name"].ToString();
-                com_group_code.SelectedValue = r["Group_code"].ToString();
+                com_group_code.SelectedValue = r["Group_code"];
                 txt_bar_code.Text = r["Bar_Code"].ToString();
                 txt_price.Text = r["price"].ToString();
                 txt_cost_price.Text = r["Cost"].ToString();

@@ -44,6 +44,22 @@ namespace POS.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The form in the last tab page of Manage (the one the last button opened).</summary>
+        static T Tab<T>(MDIParent main) where T : Form
+        {
+            TabControl tabs = Ui.Find<TabControl>(Ui.Child<Fr_Setting>(main), "tabControl1");
+            return (T)tabs.TabPages[tabs.TabCount - 1].Controls[0];
+        }
+
+        /// <summary>Runs act and returns the form of type T that it opened.</summary>
+        static T Opens<T>(Action act) where T : Form
+        {
+            var before = Application.OpenForms.OfType<T>().ToList();
+            act();
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().First(f => !before.Contains(f));
+        }
+
         static void Raise(Control c, string method, EventArgs e)
         {
             c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
@@ -92,26 +108,22 @@ namespace POS.Tests
         public void MenuIsAddedEditedAndDeletedWithItsProductsUnlessSold()
         {
             MDIParent main = Products("b_print_template");
-            Link(Ui.Open<Fr_Menu_List1>(), "link_add");
-            Fr_Add_Menu add = Ui.Open<Fr_Add_Menu>();
+            Fr_Add_Menu add = Opens<Fr_Add_Menu>(() => Link(Tab<Fr_Menu_List1>(main), "link_add"));
             string name = Uniq("Menu");
             Ui.Find<TextBox>(add, "txt_name").Text = name;
             Ui.Find<RichTextBox>(add, "rich_note").Text = "hot";
             Ui.Find<CheckBox>(add, "chk_flag").Checked = true;
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Menu Saved"));
-            add.Close();
             string id = Cell("SELECT Menu_id FROM menus WHERE Menu_Name = @p0 AND note = 'hot' AND Status = 0 AND Flag = 1", name);
 
             Press(main, "b_print_template");
-            Fr_Menu_List1 list = Ui.Open<Fr_Menu_List1>();
+            Fr_Menu_List1 list = Tab<Fr_Menu_List1>(main);
             ListBox data = Ui.Find<ListBox>(list, "list_data");
             data.SelectedValue = int.Parse(id);
-            Raise(data, "OnDoubleClick", EventArgs.Empty);
-            Fr_Add_Menu edit = Ui.Open<Fr_Add_Menu>();
+            Fr_Add_Menu edit = Opens<Fr_Add_Menu>(() => Raise(data, "OnDoubleClick", EventArgs.Empty));
             Assert.Equal(name, Ui.Find<TextBox>(edit, "txt_name").Text);
             Ui.Find<CheckBox>(edit, "check_d").Checked = true;
             Assert.Contains(Ui.Answer(() => Ui.Click(edit, "b_save")), t => t.Contains("The Menu  Updated"));
-            edit.Close();
             Assert.Equal("1", Cell("SELECT Status FROM menus WHERE Menu_id = @p0", id));
 
             string product = Product(id, Uniq("Tea"), "");
@@ -136,7 +148,7 @@ namespace POS.Tests
             string other = Product(menu, Uniq("Water"), "");
             Ui.Query("INSERT INTO stock (Product_id, Depart_id, qty) VALUES (@p0, 1, 7)", product);
             MDIParent main = Products("bm_products");
-            Fr_Products form = Ui.Open<Fr_Products>();
+            Fr_Products form = Tab<Fr_Products>(main);
             TreeView tree = Ui.Find<TreeView>(form, "list_products");
             Assert.Equal(name + " (B" + menu + ") - 7.00", Node(tree, product).Text);
             Assert.NotNull(Node(tree, other));
@@ -151,8 +163,7 @@ namespace POS.Tests
 
         static F_AddProduct FillProduct(MDIParent main, string menu, string name, string barcode)
         {
-            Link(Ui.Open<Fr_Products>(), "link_add_Product");
-            F_AddProduct add = Ui.Child<F_AddProduct>(main);
+            F_AddProduct add = Opens<F_AddProduct>(() => Link(Tab<Fr_Products>(main), "link_add_Product"));
             Ui.Find<ComboBox>(add, "com_group_code").SelectedValue = int.Parse(menu);
             Ui.Find<TextBox>(add, "txt_product_name").Text = name;
             Ui.Find<TextBox>(add, "txt_bar_code").Text = barcode;
@@ -183,22 +194,21 @@ namespace POS.Tests
             Portion(add, "Small", "0", "15");
             Portion(add, "Sauce", "1", "2");
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Product Added"));
-            add.Close();
             string id = Cell("SELECT Product_id FROM products WHERE Product_Name = @p0 AND Menu_id = @p1 AND Price = 20.5 AND Cost = 9 AND Status = 1", name, menu);
             Assert.Equal("Small,Sauce", Cell("SELECT GROUP_CONCAT(Portion_Name ORDER BY Portion_id) FROM portions WHERE Product_id = @p0", id));
             // a portion of multiplier 1 is given to every product of the menu
             Assert.Equal("Sauce", Cell("SELECT GROUP_CONCAT(Portion_Name) FROM portions WHERE Product_id = @p0", first));
 
             Press(main, "bm_products");
-            TreeView tree = Ui.Find<TreeView>(Ui.Open<Fr_Products>(), "list_products");
+            TreeView tree = Ui.Find<TreeView>(Tab<Fr_Products>(main), "list_products");
             tree.SelectedNode = Node(tree, id);
-            Raise(tree, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
-            F_AddProduct edit = Ui.Child<F_AddProduct>(main);
+            F_AddProduct edit = Opens<F_AddProduct>(() => Raise(tree, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
             Assert.Equal(name, Ui.Find<TextBox>(edit, "txt_product_name").Text);
             Assert.Equal(2, Ui.Find<DataGridView>(edit, "data_g_portion").Rows.Count);
             Ui.Find<TextBox>(edit, "txt_price").Text = "22";
             Ui.Find<DataGridView>(edit, "data_g_portion").Rows[0].Cells[3].Value = "16";
             Portion(edit, "Large", "2", "25");
+            var tm = new Timer { Interval = 50 }; tm.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { var fi = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic); System.IO.File.AppendAllText("/tmp/G_msg.log", (fi == null ? f.GetType().Name : fi.GetValue(f)) + "\n"); } }; tm.Start();
             Assert.Contains(Ui.Answer(() => Ui.Click(edit, "b_save")), t => t.Contains("The Product Update"));
             Assert.Equal("22.00", Cell("SELECT Price FROM products WHERE Product_id = @p0 AND Menu_id = @p1", id, menu));
             Assert.Equal("Small 16.00,Sauce 2.00,Large 25.00", Cell("SELECT GROUP_CONCAT(CONCAT(Portion_Name, ' ', Price) ORDER BY Portion_id) FROM portions WHERE Product_id = @p0", id));
@@ -228,10 +238,9 @@ namespace POS.Tests
             string free = Cell("CALL sp_Portions_insert(@p0, 'Free', '2', '6')", product);
             Ui.Query("INSERT INTO portions_items (trans_id, Trans_ref_id, Portion_id) VALUES (0, 0, @p0)", sold);
             MDIParent main = Products("bm_products");
-            TreeView tree = Ui.Find<TreeView>(Ui.Open<Fr_Products>(), "list_products");
+            TreeView tree = Ui.Find<TreeView>(Tab<Fr_Products>(main), "list_products");
             tree.SelectedNode = Node(tree, product);
-            Link(Ui.Open<Fr_Products>(), "linkLabel1");
-            F_AddProduct edit = Ui.Child<F_AddProduct>(main);
+            F_AddProduct edit = Opens<F_AddProduct>(() => Link(Tab<Fr_Products>(main), "linkLabel1"));
             DataGridView grid = Ui.Find<DataGridView>(edit, "data_g_portion");
             grid.ClearSelection();
             grid.Rows[0].Selected = true;
@@ -253,7 +262,7 @@ namespace POS.Tests
             Ui.Query("CALL sp_Portions_insert(@p0, 'Half', '1', '5')", free);
             Sale(sold);
             MDIParent main = Products("bm_products");
-            Fr_Products form = Ui.Open<Fr_Products>();
+            Fr_Products form = Tab<Fr_Products>(main);
             TreeView tree = Ui.Find<TreeView>(form, "list_products");
             tree.SelectedNode = Node(tree, sold);
             Assert.Contains(Ui.Answer(() => Link(form, "link_delete")), t => t.Contains("The Product  Can Not Deleted"));
@@ -271,8 +280,7 @@ namespace POS.Tests
         {
             string menu = Menu(Uniq("Menu"));
             MDIParent main = Products("bm_products");
-            Link(Ui.Open<Fr_Products>(), "link_batch");
-            Fr_Add_Products_Batches batch = Ui.Child<Fr_Add_Products_Batches>(main);
+            Fr_Add_Products_Batches batch = Opens<Fr_Add_Products_Batches>(() => Link(Tab<Fr_Products>(main), "link_batch"));
             Ui.Find<ComboBox>(batch, "com_group_code").SelectedValue = int.Parse(menu);
             Ui.Find<RichTextBox>(batch, "rich_data").Text = "Tea\nCoffee\nJuice";
             Assert.Contains(Ui.Answer(() => Ui.Click(batch, "b_save")), t => t.Contains("The Product Added"));
@@ -280,13 +288,13 @@ namespace POS.Tests
             Ui.Close(main);
         }
 
-        static void BulkEdit(string button, string column, string form)
+        static void BulkEdit(string button, string column)
         {
             string menu = Menu(Uniq("Menu"));
             string name = Uniq("Bulk");
             string product = Product(menu, name, "");
             MDIParent main = Products(button);
-            Form screen = Application.OpenForms.Cast<Form>().Last(f => f.Name == form || f.GetType().Name == form);
+            Form screen = Tab<Form>(main);
             Ui.Find<TextBox>(screen, "txt_product_name").Text = name;
             DataGridView grid = Ui.Find<DataGridView>(screen, "data_products_price");
             Assert.Equal(1, grid.Rows.Count);
@@ -297,10 +305,10 @@ namespace POS.Tests
         }
 
         [Fact]
-        public void SalePricesAreEditedInBulk() { BulkEdit("bm_product_price", "Price", "Fr_Product_Price"); }
+        public void SalePricesAreEditedInBulk() { BulkEdit("bm_product_price", "Price"); }
 
         [Fact]
-        public void LoyaltyPointsAreEditedInBulk() { BulkEdit("bm_product_points", "point", "Fr_Product_Points"); }
+        public void LoyaltyPointsAreEditedInBulk() { BulkEdit("bm_product_points", "point"); }
 
         [Fact]
         public void ProductTimerIsAddedAndListed()
@@ -308,16 +316,14 @@ namespace POS.Tests
             string name = Uniq("Table");
             string product = Product(Menu(Uniq("Menu")), name, "");
             MDIParent main = Products("bm_product_timers");
-            Link(Ui.Open<Fr_Product_Timers>(), "link_add_product_timer");
-            Fr_AddProductTimers add = Ui.Child<Fr_AddProductTimers>(main);
+            Fr_AddProductTimers add = Opens<Fr_AddProductTimers>(() => Link(Tab<Fr_Product_Timers>(main), "link_add_product_timer"));
             Ui.Find<ComboBox>(add, "comb_products").SelectedValue = int.Parse(product);
             Ui.Find<TextBox>(add, "txt_price").Text = "30";
             Ui.Find<TextBox>(add, "txt_minTime").Text = "15";
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Product Timer Added"));
-            add.Close();
             Assert.Equal("30.00 15", Cell("SELECT CONCAT(price, ' ', min_time) FROM products_timers WHERE Product_id = @p0", product));
             Press(main, "bm_product_timers");
-            ListBox list = Ui.Find<ListBox>(Ui.Open<Fr_Product_Timers>(), "list_product_timers");
+            ListBox list = Ui.Find<ListBox>(Tab<Fr_Product_Timers>(main), "list_product_timers");
             Assert.Contains(list.Items.Cast<DataRowView>(), r => r["Product_Name"].ToString() == name);
             Ui.Close(main);
         }
@@ -338,7 +344,7 @@ namespace POS.Tests
             string product = Product(menu, Uniq("Label"), "L" + menu);
             Ui.Query("CALL sp_Product_Price_Update(@p0, '9.75')", product);
             MDIParent main = Products("bm_products");
-            Fr_Products form = Ui.Open<Fr_Products>();
+            Fr_Products form = Tab<Fr_Products>(main);
             DataRow row = form.Products_SelectByID(0, product).Tables[0].Rows[0];
             Func<string, decimal, Bitmap> draw = (name, price) =>
             {
@@ -363,33 +369,26 @@ namespace POS.Tests
         {
             string menu = Menu(Uniq("Menu"));
             MDIParent main = Products("bm_menu_groups");
-            Link(Ui.Open<Fr_Menu_Group_List>(), "link_add");
-            Fr_Add_Menu_Group add = Ui.Child<Fr_Add_Menu_Group>(main);
+            Fr_Add_Menu_Group add = Opens<Fr_Add_Menu_Group>(() => Link(Tab<Fr_Menu_Group_List>(main), "link_add"));
             string name = Uniq("Kitchen");
             Ui.Find<TextBox>(add, "txt_name").Text = name;
             Assert.NotEmpty(Ui.Answer(() => Ui.Click(add, "b_save")));
-            add.Close();
             string id = Cell("SELECT Menu_Group_id FROM menu_groups WHERE Menu_Group_Name = @p0", name);
 
             Press(main, "bm_menu_groups");
-            Fr_Menu_Group_List list = Ui.Open<Fr_Menu_Group_List>();
+            Fr_Menu_Group_List list = Tab<Fr_Menu_Group_List>(main);
             Ui.Find<ListBox>(list, "list_data").SelectedValue = int.Parse(id);
-            Link(list, "link_edit");
-            Fr_Add_Menu_Group edit = Ui.Child<Fr_Add_Menu_Group>(main);
+            Fr_Add_Menu_Group edit = Opens<Fr_Add_Menu_Group>(() => Link(list, "link_edit"));
             Ui.Find<RichTextBox>(edit, "rich_note").Text = "grill";
             Assert.NotEmpty(Ui.Answer(() => Ui.Click(edit, "b_save")));
-            edit.Close();
             Assert.Equal(name + " grill", Cell("SELECT CONCAT(Menu_Group_Name, ' ', Note) FROM menu_groups WHERE Menu_Group_id = @p0", id));
 
-            Link(list, "link_assign");
-            Fr_Add_AssignPrinter_MeniGroup printer = Ui.Child<Fr_Add_AssignPrinter_MeniGroup>(main);
+            Fr_Add_AssignPrinter_MeniGroup printer = Opens<Fr_Add_AssignPrinter_MeniGroup>(() => Link(list, "link_assign"));
             Ui.Find<ListBox>(printer, "List_Printer").SelectedValue = 1;
             Assert.Contains(Ui.Answer(() => Ui.Click(printer, "b_save")), t => t.Contains("The Printer Menu  Added"));
-            printer.Close();
             Assert.Equal("1", Cell("SELECT Printer_id FROM menu_groups WHERE Menu_Group_id = @p0", id));
 
-            Link(list, "link_assign_menus");
-            Fr_Assign_Menu_Group menus = Ui.Child<Fr_Assign_Menu_Group>(main);
+            Fr_Assign_Menu_Group menus = Opens<Fr_Assign_Menu_Group>(() => Link(list, "link_assign_menus"));
             Ui.Find<ListBox>(menus, "List_Menus").SelectedValue = int.Parse(menu);
             Assert.Contains(Ui.Answer(() => Ui.Click(menus, "b_save")), t => t.Contains("The Printer Menu  Added"));
             Assert.Equal(menu, Cell("SELECT Menu_id FROM menus_printers WHERE Printer_id = 0 AND Menu_Group_id = @p0", id));

@@ -90,7 +90,9 @@ namespace POS.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    shown.Add(f.Text + ": " + string.Join(" ", Texts(f)));
+                    // Mono's MessageBox draws its text itself and keeps it in a field.
+                    object text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
+                    shown.Add(f.Text + ": " + text + string.Join(" ", Texts(f)));
                     f.DialogResult = answer;
                 }
             };
