@@ -96,6 +96,7 @@ namespace POS
             this.tabControl1.Size = new System.Drawing.Size(619, 718);
             this.tabControl1.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabControl1.TabIndex = 0;
+            this.tabControl1.ControlAdded += new System.Windows.Forms.ControlEventHandler(Global.Tab_Page_Added);
             this.tabControl1.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl1_DrawItem);
             this.tabControl1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.tabControl1_MouseClick);
             // 

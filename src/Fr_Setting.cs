@@ -113,6 +113,7 @@ namespace POS
             TabPage tabPage = new TabPage();
             Fr_Role Fr_Rolesics = new Fr_Role();
             Fr_Rolesics.TopLevel = false;
+            Fr_Rolesics.WindowState = FormWindowState.Normal;
             tabPage.Text = "User Roles List";
             tabPage.Name = "User_Roles_List";
             tabPage.Controls.Add(Fr_Rolesics);
@@ -125,6 +126,7 @@ namespace POS
             TabPage tabPage = new TabPage();
             Fr_User Fr_Usersics = new Fr_User();
             Fr_Usersics.TopLevel = false;
+            Fr_Usersics.WindowState = FormWindowState.Normal;
             tabPage.Text = "User List";
             // The tab name carries a trailing space, so lookups by name must match it exactly.
             tabPage.Name = "User_List ";
@@ -412,6 +414,7 @@ namespace POS
             TabPage tabPage = new TabPage();
             Fr_Role_Administration fr_Role_Administrationics = new Fr_Role_Administration();
             fr_Role_Administrationics.TopLevel = false;
+            fr_Role_Administrationics.WindowState = FormWindowState.Normal;
             tabPage.Text = "Role Administration";
             tabPage.Name = "Role_Administration ";
             tabPage.Controls.Add(fr_Role_Administrationics);

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace POS
@@ -30,11 +31,30 @@ namespace POS
         {
             TabPage tabPage = new TabPage();
             form.TopLevel = false;
+            form.WindowState = FormWindowState.Normal;
             tabPage.Text = caption;
             tabPage.Name = caption;
             tabPage.Controls.Add(form);
             tab.TabPages.Add(tabPage);
             form.Visible = true;
+        }
+
+        /// <summary>
+        /// ControlAdded of a hub's tab control: the new page becomes the selected one and the form it
+        /// hosts fills it. Under Mono a form shown in a page that is not selected appears as a window
+        /// of its own, and a hosted form keeps its designed size. Mono also sizes a Maximized form
+        /// to its page as soon as it is added, while the page is still 200x100, which squeezes a
+        /// list anchored on all sides to nothing for good; so hosts make the form Normal before
+        /// adding it where that happens.
+        /// </summary>
+        public static void Tab_Page_Added(object sender, ControlEventArgs e)
+        {
+            foreach (Form form in e.Control.Controls.OfType<Form>())
+            {
+                form.WindowState = FormWindowState.Normal;
+                form.Dock = DockStyle.Fill;
+            }
+            ((TabControl)sender).SelectedTab = (TabPage)e.Control;
         }
     }
 }

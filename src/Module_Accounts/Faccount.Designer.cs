@@ -51,6 +51,7 @@ namespace POS
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.Size = new System.Drawing.Size(656, 596);
             this.tabControl1.TabIndex = 21;
+            this.tabControl1.ControlAdded += new System.Windows.Forms.ControlEventHandler(Global.Tab_Page_Added);
             // 
             // naviBar1
             // 

@@ -37,6 +37,7 @@ namespace POS.Module_Settings
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(656, 618);
             this.tabControl1.TabIndex = 21;
+            this.tabControl1.ControlAdded += new System.Windows.Forms.ControlEventHandler(Global.Tab_Page_Added);
             // 
             // naviBand1.ClientArea
             // 

@@ -26,13 +26,12 @@ namespace POS.Tests
             return Again<T>(main, button);
         }
 
-        /// <summary>Clicks a button of the open hub and then the tab it opens; returns the tab's form.</summary>
+        /// <summary>Clicks a button of the open hub; returns the form of the tab it opens and selects.</summary>
         static T Again<T>(MDIParent main, string button) where T : Form
         {
             Faccount hub = Ui.Child<Faccount>(main);
             Ui.Click(hub, button);
             TabControl tabs = Ui.Find<TabControl>(hub, "tabControl1");
-            tabs.SelectedIndex = tabs.TabPages.Count - 1;
             Application.DoEvents();
             return tabs.SelectedTab.Controls.OfType<T>().Single();
         }

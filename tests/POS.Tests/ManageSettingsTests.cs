@@ -33,11 +33,10 @@ namespace POS.Tests
             return Tab<T>(setting);
         }
 
-        /// <summary>Shows the last tab of host's tabControl1, as a user clicks its header; returns its form.</summary>
+        /// <summary>The form of the tab that host's tabControl1 shows (the one the last button opened).</summary>
         static T Tab<T>(Form host) where T : Form
         {
             TabControl tabs = Ui.Find<TabControl>(host, "tabControl1");
-            tabs.SelectedTab = tabs.TabPages[tabs.TabPages.Count - 1];
             Application.DoEvents();
             return tabs.SelectedTab.Controls.OfType<T>().Single();
         }

@@ -29,7 +29,6 @@ namespace POS.Tests
             bar.ActiveBand = (Guifreaks.NavigationBar.NaviBand)Field(fs, band);
             Ui.Click(fs, button);
             TabControl tabs = Ui.Find<TabControl>(fs, "tabControl1");
-            tabs.SelectedIndex = tabs.TabPages.Count - 1;
             Application.DoEvents();
             return tabs.SelectedTab.Controls.OfType<T>().Single();
         }
@@ -58,6 +57,27 @@ namespace POS.Tests
         static List<string> Save(Form form) => Ui.Answer(() => Ui.Click(form, "b_save"));
 
         static string Cell(string sql, params object[] values) => Ui.Query(sql, values).Rows[0][0].ToString();
+
+        [Fact]
+        public void EachScreenOpensInItsOwnSelectedTabAndFitsIt()
+        {
+            Fr_Setting fs = Manage(out MDIParent main);
+            // Three screens the inline pattern hosts, then one through Global.Form_Tab_Execute.
+            var screens = new Func<Form>[] { () => Screen<Fr_Role>(fs, "naviBand5", "bm_roles"), () => Screen<Fr_User>(fs, "naviBand5", "b_user_list"),
+                () => Screen<Fr_Role_Administration>(fs, "naviBand5", "bm_role_administration"), () => Screen<Fr_Products>(fs, "naviBand7", "bm_products") };
+            foreach (Func<Form> open in screens)
+            {
+                Form screen = open();
+                Assert.Equal(screen.Parent.ClientSize, screen.Size);
+                List<Control> shown = screen.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                foreach (Control c in shown.Where(c => c is LinkLabel || c is Button))
+                {
+                    Assert.True(screen.ClientRectangle.Contains(c.Bounds), c.Name + " lies outside " + screen.Name);
+                    Assert.DoesNotContain(shown.TakeWhile(o => o != c), o => o.Bounds.IntersectsWith(c.Bounds));
+                }
+            }
+            Ui.Close(main);
+        }
 
         static int AddRole(MDIParent main, Fr_Setting fs, string name, bool admin, params string[] modules)
         {

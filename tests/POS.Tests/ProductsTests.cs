@@ -34,21 +34,18 @@ namespace POS.Tests
             return main;
         }
 
-        /// <summary>Presses a Products button of Manage and shows the tab page it opens.</summary>
+        /// <summary>Presses a Products button of Manage.</summary>
         static void Press(MDIParent main, string button)
         {
             Fr_Setting setting = Ui.Child<Fr_Setting>(main);
             Ui.Click(setting, button);
-            TabControl tabs = Ui.Find<TabControl>(setting, "tabControl1");
-            tabs.SelectedIndex = tabs.TabCount - 1;
-            Application.DoEvents();
         }
 
-        /// <summary>The form in the last tab page of Manage (the one the last button opened).</summary>
+        /// <summary>The form of the tab Manage shows (the one the last button opened).</summary>
         static T Tab<T>(MDIParent main) where T : Form
         {
             TabControl tabs = Ui.Find<TabControl>(Ui.Child<Fr_Setting>(main), "tabControl1");
-            return (T)tabs.TabPages[tabs.TabCount - 1].Controls[0];
+            return (T)tabs.SelectedTab.Controls[0];
         }
 
         /// <summary>Runs act and returns the form of type T that it opened.</summary>

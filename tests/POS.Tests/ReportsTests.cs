@@ -64,12 +64,11 @@ namespace POS.Tests
         /// <summary>Opens the report of a hub button, sets its range and runs Refresh; returns the viewer.</summary>
         static LocalReport Run<T>(Fr_Resports hub, string button, DateTime from, Action<T> filters = null) where T : Form
         {
-            // As a user does: open the band that holds the button, click it, then the new tab.
+            // As a user does: open the band that holds the button and click it.
             Button b = Ui.Find<Button>(hub, button);
             Ui.Find<NaviBar>(hub, "naviBar1").ActiveBand = (NaviBand)b.Parent.Parent;
             Ui.Click(hub, button);
-            T form = Ui.Open<T>();
-            Ui.Find<TabControl>(hub, "tabControl1").SelectedTab = (TabPage)form.Parent;
+            T form = (T)Ui.Find<TabControl>(hub, "tabControl1").SelectedTab.Controls[0];
             Ui.Find<DateTimePicker>(form, "comb_from").Value = from;
             Ui.Find<DateTimePicker>(form, "comb_to").Value = DateTime.Today;
             filters?.Invoke(form);
