@@ -22,6 +22,8 @@ namespace POS
         private void frm_login_Load(object sender, EventArgs e)
         {
             ((MDIParent)MdiParent).lbFormName.Text = "Login";
+            ((MDIParent)MdiParent).b_menu.Visible = false;
+            ((MDIParent)MdiParent).lab_login.Visible = false;
         }
 
         private void b_login_Click(object sender, EventArgs e)

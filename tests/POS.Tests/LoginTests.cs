@@ -58,6 +58,7 @@ namespace POS.Tests
             MDIParent main = Ui.Login();
             Ui.Click(Ui.Child<FrMain>(main), "Logout");
             Assert.NotNull(Ui.Child<frm_login>(main));
+            Assert.False(main.b_menu.Visible || main.lab_login.Visible);
             Assert.Equal("1", Ui.Query("select user_id from userlog order by serial desc limit 1").Rows[0][0].ToString());
             Assert.Contains("Logout From The System", LastLog());
             Ui.Close(main);
