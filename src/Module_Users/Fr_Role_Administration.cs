@@ -74,57 +74,57 @@ namespace POS.Module_Users
                // Discount, Plus, Sub, Gift, Discount Item, Return Item, Void, Cash, Show Item).
                // The save reads them back by index.
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_add"].ToString();
+               cell.Value = dr["c_add"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_edit"].ToString();
+               cell.Value = dr["c_edit"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_cancel"].ToString();
-               row.Cells.Add(cell);
-
-
-               cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_view"].ToString();
-               row.Cells.Add(cell);
-
-               cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_discount"].ToString();
-               row.Cells.Add(cell);
-
-               cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_plus"].ToString();
-               row.Cells.Add(cell);
-
-               cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_sub"].ToString();
+               cell.Value = dr["c_cancel"];
                row.Cells.Add(cell);
 
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_gift"].ToString();
+               cell.Value = dr["c_view"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_discount_item"].ToString();
+               cell.Value = dr["c_discount"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_return_item"].ToString();
+               cell.Value = dr["c_plus"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_void"].ToString();
+               cell.Value = dr["c_sub"];
+               row.Cells.Add(cell);
+
+
+               cell = new DataGridViewCheckBoxCell();
+               cell.Value = dr["c_gift"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_cash"].ToString();
+               cell.Value = dr["c_discount_item"];
                row.Cells.Add(cell);
 
                cell = new DataGridViewCheckBoxCell();
-               cell.Value = dr["c_show_item"].ToString();
+               cell.Value = dr["c_return_item"];
+               row.Cells.Add(cell);
+
+               cell = new DataGridViewCheckBoxCell();
+               cell.Value = dr["c_void"];
+               row.Cells.Add(cell);
+
+               cell = new DataGridViewCheckBoxCell();
+               cell.Value = dr["c_cash"];
+               row.Cells.Add(cell);
+
+               cell = new DataGridViewCheckBoxCell();
+               cell.Value = dr["c_show_item"];
                row.Cells.Add(cell);
 
 

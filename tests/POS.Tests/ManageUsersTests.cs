@@ -111,15 +111,18 @@ namespace POS.Tests
             Fr_Role_Administration admin = Screen<Fr_Role_Administration>(fs, "naviBand5", "bm_role_administration");
             ComboBox roles = Ui.Find<ComboBox>(admin, "comb_roles");
             roles.SelectedValue = role.ToString();
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(roles, new object[] { EventArgs.Empty });
+            MethodInfo commit = typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic);
+            commit.Invoke(roles, new object[] { EventArgs.Empty });
             DataGridView grid = Ui.Find<DataGridView>(admin, "data_functions");
             Assert.Equal("POS", grid.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
-            Assert.Equal("False", grid.Rows[0].Cells[1].Value);
+            Assert.Equal(false, grid.Rows[0].Cells[1].FormattedValue);
             grid.Rows[0].Cells[1].Value = true;
             grid.Rows[0].Cells[11].Value = true;
             Save(admin);
             DataRow flags = Ui.Query("select c_add+0, c_edit+0, c_void+0 from functions where role_id = @p0", role).Rows[0];
             Assert.Equal(new object[] { 1L, 0L, 1L }, flags.ItemArray.Select(v => (object)Convert.ToInt64(v)));
+            commit.Invoke(roles, new object[] { EventArgs.Empty });
+            Assert.Equal(new object[] { true, false, true }, new[] { 1, 2, 11 }.Select(i => grid.Rows[0].Cells[i].FormattedValue));
             Ui.Close(main);
         }
 
