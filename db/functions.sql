@@ -32,7 +32,7 @@ CREATE OR REPLACE FUNCTION dbo.fn_OrderTotal_SelectByDates(p_type VARCHAR(20), p
 
 CREATE OR REPLACE FUNCTION dbo.fn_OrderTotal_SelectByDatesByDriver(p_type VARCHAR(20), p_from VARCHAR(40),
   p_to VARCHAR(40), p_Depart_id VARCHAR(20), p_driver VARCHAR(20)) RETURNS DECIMAL(14,2)
-  RETURN (SELECT IFNULL(SUM(total2), 0) FROM IPOS.orders
+  RETURN (SELECT IFNULL(SUM(total2 - Service), 0) FROM IPOS.orders
     WHERE (p_type IN ('-999', '0') OR type = p_type)
       AND (p_driver IN ('-999', '0') OR Drive_out = p_driver)
       AND (p_Depart_id IN ('-999', '0') OR Depart_id = p_Depart_id)

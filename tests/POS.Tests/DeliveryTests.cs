@@ -213,9 +213,9 @@ namespace POS.Tests
             decimal total = grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells["Total"].Value));
             decimal services = grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells["Service"].Value));
             Assert.True(services > 0);
-            Assert.Equal(total, Convert.ToDecimal(Ui.Find<Label>(tickets, "lb_total").Text));
+            Assert.Equal(total - services, Convert.ToDecimal(Ui.Find<Label>(tickets, "lb_total").Text));
             Assert.Equal(services, Convert.ToDecimal(Ui.Find<Label>(tickets, "lb_services").Text));
-            Assert.Equal(total + services, Convert.ToDecimal(Ui.Find<Label>(tickets, "lb_balance").Text));
+            Assert.Equal(total, Convert.ToDecimal(Ui.Find<Label>(tickets, "lb_balance").Text));
             Ui.Close(main);
         }
 
