@@ -53,12 +53,15 @@ BEGIN
   WHERE p_trans_id IN ('-999', '0') OR trans_id = p_trans_id ORDER BY cc1, trans_id;
 END//
 
+-- Taxes: an empty box is stored as 0; text that is no number is refused, as SQL Server refuses to
+-- convert it (strict mode, down to the area taxes' update).
+SET sql_mode = 'STRICT_ALL_TABLES,NO_ENGINE_SUBSTITUTION'//
 CREATE OR REPLACE PROCEDURE sp_transactiontype_insert(p_string1 VARCHAR(150), p_string2 VARCHAR(150), p_money1 VARCHAR(20),
   p_string3 VARCHAR(255), p_string4 VARCHAR(255), p_cc2 VARCHAR(20), p_cc4 VARCHAR(20), p_cc3 VARCHAR(20),
   p_status VARCHAR(20), p_cc1 VARCHAR(20))
 BEGIN
   INSERT INTO transactiontype (string1, string2, money1, string3, string4, cc2, cc4, cc3, status, cc1)
-  VALUES (p_string1, p_string2, p_money1, p_string3, p_string4, p_cc2, p_cc4, p_cc3, p_status, IFNULL(p_cc1, 0));
+  VALUES (p_string1, p_string2, IF(TRIM(p_money1) = '', 0, p_money1), p_string3, p_string4, p_cc2, p_cc4, p_cc3, p_status, IFNULL(p_cc1, 0));
   SELECT LAST_INSERT_ID() AS trans_id;
 END//
 
@@ -66,7 +69,7 @@ CREATE OR REPLACE PROCEDURE sp_transactiontype_Update(p_trans_id VARCHAR(20), p_
   p_money1 VARCHAR(20), p_string3 VARCHAR(255), p_string4 VARCHAR(255), p_cc2 VARCHAR(20), p_cc4 VARCHAR(20),
   p_cc3 VARCHAR(20), p_status VARCHAR(20), p_cc1 VARCHAR(20))
 BEGIN
-  UPDATE transactiontype SET string1 = p_string1, string2 = p_string2, money1 = p_money1, string3 = p_string3,
+  UPDATE transactiontype SET string1 = p_string1, string2 = p_string2, money1 = IF(TRIM(p_money1) = '', 0, p_money1), string3 = p_string3,
     string4 = p_string4, cc2 = p_cc2, cc4 = p_cc4, cc3 = p_cc3, status = p_status, cc1 = IFNULL(p_cc1, cc1)
   WHERE trans_id = p_trans_id;
 END//
@@ -79,17 +82,18 @@ END//
 
 CREATE OR REPLACE PROCEDURE sp_Area_Taxes_insert(p_Area_name VARCHAR(100), p_Taxes VARCHAR(20), p_note TEXT, p_Texes_Type VARCHAR(20))
 BEGIN
-  INSERT INTO area_taxes (Area_name, Taxes, note, Texes_Type) VALUES (p_Area_name, p_Taxes, p_note, p_Texes_Type);
+  INSERT INTO area_taxes (Area_name, Taxes, note, Texes_Type) VALUES (p_Area_name, IF(TRIM(p_Taxes) = '', 0, p_Taxes), p_note, p_Texes_Type);
   SELECT LAST_INSERT_ID() AS Area_Taxes_id;
 END//
 
 CREATE OR REPLACE PROCEDURE sp_Area_Taxes_Update(p_Area_Taxes_id VARCHAR(20), p_Area_name VARCHAR(100), p_Taxes VARCHAR(20),
   p_note TEXT, p_Texes_Type VARCHAR(20))
 BEGIN
-  UPDATE area_taxes SET Area_name = p_Area_name, Taxes = p_Taxes, note = p_note, Texes_Type = p_Texes_Type
+  UPDATE area_taxes SET Area_name = p_Area_name, Taxes = IF(TRIM(p_Taxes) = '', 0, p_Taxes), note = p_note, Texes_Type = p_Texes_Type
   WHERE Area_Taxes_id = p_Area_Taxes_id;
   SELECT p_Area_Taxes_id AS Area_Taxes_id;
 END//
+SET sql_mode = 'NO_ENGINE_SUBSTITUTION'//
 
 CREATE OR REPLACE PROCEDURE sp_Position_Select(p_Position_id VARCHAR(20))
 BEGIN

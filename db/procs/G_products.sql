@@ -74,7 +74,9 @@ BEGIN
   SELECT p_Product_id AS Product_id;
 END//
 
--- Empty amounts (a box left blank) are stored as 0.
+-- Empty amounts (a box left blank) are stored as 0; text that is no number is refused, as SQL Server
+-- refuses to convert it (strict mode, down to the timers' insert).
+SET sql_mode = 'STRICT_ALL_TABLES,NO_ENGINE_SUBSTITUTION'//
 CREATE OR REPLACE PROCEDURE sp_Product_Price_Update(p_Product_id VARCHAR(20), p_Price VARCHAR(20))
 BEGIN
   UPDATE products SET Price = IF(TRIM(IFNULL(p_Price, '')) = '', 0, p_Price) WHERE Product_id = p_Product_id;
@@ -179,6 +181,7 @@ BEGIN
     IF(TRIM(IFNULL(p_time_rounding, '')) = '', 0, p_time_rounding));
   SELECT LAST_INSERT_ID() AS Products_timer_id;
 END//
+SET sql_mode = 'NO_ENGINE_SUBSTITUTION'//
 
 -- Menu groups (a group's kitchen printer; its menus are linked in menus_printers with printer 0)
 

@@ -301,6 +301,9 @@ namespace POS.Tests
             grid.Rows[0].Cells[3].Value = "12.5";
             Assert.Contains(Ui.Answer(() => Ui.Click(screen, "b_save")), t => t.Contains("The Product Prices Updates"));
             Assert.Equal("12.50", Cell("SELECT " + column + " FROM products WHERE Product_id = @p0", product));
+            grid.Rows[0].Cells[3].Value = "abc";
+            Assert.Empty(Ui.Answer(() => Ui.Click(screen, "b_save")));
+            Assert.Equal("12.50", Cell("SELECT " + column + " FROM products WHERE Product_id = @p0", product));
             Ui.Close(main);
         }
 
