@@ -154,14 +154,14 @@ BEGIN
   UPDATE machines SET string1 = p_name, string2 = p_machine WHERE Machine_id = p_serial;
 END//
 
--- 0 lists every machine; a machine id lists that machine's printers.
+-- 0 lists every machine; a machine id (or a package's trans_id) lists the printers assigned to it.
 CREATE OR REPLACE PROCEDURE sp_GetMachines_Select(p_Machine_id VARCHAR(20))
 BEGIN
   IF IFNULL(p_Machine_id, '0') IN ('0', '-999') THEN
     SELECT Machine_id, string1 AS Machine_Name2, string2 FROM machines ORDER BY Machine_id;
   ELSE
     SELECT m.Machine_id, m.string1 AS Machine_Name2, m.string2, mp.Printer_id
-    FROM machine_printers mp JOIN machines m ON m.Machine_id = mp.Machine_id
+    FROM machine_printers mp LEFT JOIN machines m ON m.Machine_id = mp.Machine_id
     WHERE mp.Machine_id = p_Machine_id ORDER BY mp.Printer_id;
   END IF;
 END//
@@ -179,7 +179,8 @@ BEGIN
 END//
 
 -- Company profile: setting rows of a kind (1); str1 is the name. Empty strings leave the other
--- columns as stored (the screen edits only name and note).
+-- columns as stored (the screen edits only name and note); other kinds (the SMS gateway, 2) store
+-- str2-str4 as given, empty too.
 CREATE OR REPLACE PROCEDURE sp_setting_Select(p_serial VARCHAR(20), p_kind VARCHAR(20))
 BEGIN
   SELECT serial, str1 AS string1, str2 AS string2, str3 AS string3, str4 AS string4, str5 AS string5,
@@ -203,6 +204,7 @@ BEGIN
     str4 = IFNULL(NULLIF(p_s4, ''), str4), str5 = IFNULL(NULLIF(p_s5, ''), str5),
     str6 = IFNULL(NULLIF(p_s6, ''), str6), str7 = IFNULL(NULLIF(p_s7, ''), str7), note = p_note
   WHERE serial = p_serial AND kind = p_kind;
+  UPDATE setting SET str2 = p_s2, str3 = p_s3, str4 = p_s4 WHERE serial = p_serial AND kind = p_kind AND kind <> 1;
 END//
 
 DELIMITER ;

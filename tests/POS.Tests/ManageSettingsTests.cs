@@ -176,6 +176,8 @@ namespace POS.Tests
             Ui.Find<ListBox>(assign, "List_Printer").SetSelected(0, true);
             Save(assign);
             Assert.Single(Ui.Query("SELECT 1 FROM machine_printers WHERE Machine_id = @p0 AND Printer_id = 1", id).Rows);
+            assign = Open<Fr_Assign_PrinterMachine>(main, packages, "link_assign", id);
+            Assert.Equal(1, Ui.Find<ListBox>(assign, "List_Printer").SelectedValue);
             Ui.Close(main);
         }
 
@@ -258,6 +260,10 @@ namespace POS.Tests
             Assert.Equal(sender, Ui.Find<TextBox>(sms, "txt_sender").Text);
             Assert.Equal("https://sms.example/api", Ui.Find<TextBox>(sms, "txt_address").Text);
             Assert.Single(Ui.Query("SELECT 1 FROM setting WHERE kind = 2").Rows);
+
+            Ui.Find<TextBox>(sms, "txt_sender").Text = "";
+            Save(sms);
+            Assert.Equal("", Ui.Find<TextBox>(Press<Fr_SMS_Getway>(setting, "naviBand1", "bm_getway"), "txt_sender").Text);
             Ui.Close(main);
         }
 
