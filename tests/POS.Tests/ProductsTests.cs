@@ -208,7 +208,6 @@ namespace POS.Tests
             Ui.Find<TextBox>(edit, "txt_price").Text = "22";
             Ui.Find<DataGridView>(edit, "data_g_portion").Rows[0].Cells[3].Value = "16";
             Portion(edit, "Large", "2", "25");
-            var tm = new Timer { Interval = 50 }; tm.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { var fi = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic); System.IO.File.AppendAllText("/tmp/G_msg.log", (fi == null ? f.GetType().Name : fi.GetValue(f)) + "\n"); } }; tm.Start();
             Assert.Contains(Ui.Answer(() => Ui.Click(edit, "b_save")), t => t.Contains("The Product Update"));
             Assert.Equal("22.00", Cell("SELECT Price FROM products WHERE Product_id = @p0 AND Menu_id = @p1", id, menu));
             Assert.Equal("Small 16.00,Sauce 2.00,Large 25.00", Cell("SELECT GROUP_CONCAT(CONCAT(Portion_Name, ' ', Price) ORDER BY Portion_id) FROM portions WHERE Product_id = @p0", id));
