@@ -208,35 +208,4 @@ BEGIN
   SELECT p_Menu_Group_id AS Menu_Group_id;
 END//
 
--- Minimal versions of procedures other files own (printers and menu links: issue 7; account types),
--- for the menu-group screens until those land: IF NOT EXISTS, so the owners' versions win.
-
-CREATE PROCEDURE IF NOT EXISTS sp_Printers_Select(p_Printer_id VARCHAR(20))
-BEGIN
-  SELECT Printer_id, Printer_Name, Printer, Copy FROM printers
-  WHERE IFNULL(p_Printer_id, '0') IN ('-999', '0') OR Printer_id = p_Printer_id ORDER BY Printer_id;
-END//
-
-CREATE PROCEDURE IF NOT EXISTS sp_GetMenus_Printers_Select(p_Printer_id VARCHAR(20), p_Menu_Group_id VARCHAR(20))
-BEGIN
-  SELECT serial, Printer_id, Menu_Group_id, Menu_id FROM menus_printers
-  WHERE Printer_id = p_Printer_id AND (p_Menu_Group_id IS NULL OR Menu_Group_id = p_Menu_Group_id);
-END//
-
-CREATE PROCEDURE IF NOT EXISTS sp_Menus_Printers_Delete(p_Printer_id VARCHAR(20), p_Menu_Group_id VARCHAR(20))
-BEGIN
-  DELETE FROM menus_printers WHERE Printer_id = p_Printer_id AND (p_Menu_Group_id IS NULL OR Menu_Group_id = p_Menu_Group_id);
-END//
-
-CREATE PROCEDURE IF NOT EXISTS sp_Menus_Printers_insert(p_Printer_id VARCHAR(20), p_Menu_Group_id VARCHAR(20), p_Menu_id VARCHAR(20))
-BEGIN
-  INSERT INTO menus_printers (Printer_id, Menu_Group_id, Menu_id) VALUES (p_Printer_id, p_Menu_Group_id, p_Menu_id);
-  SELECT LAST_INSERT_ID() AS serial;
-END//
-
-CREATE PROCEDURE IF NOT EXISTS sp_GetAccount_Type(p_Flag VARCHAR(20))
-BEGIN
-  SELECT Account_type_id, Account_type, Account_type2, Flag FROM account_types WHERE Flag = p_Flag ORDER BY Account_type_id;
-END//
-
 DELIMITER ;
