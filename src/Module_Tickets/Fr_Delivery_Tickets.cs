@@ -530,9 +530,9 @@ namespace POS.Module_Tickets
             if (count > 0)
             {
                 // The first column of the open work period row is taken as its id. The date range
-                // runs from the period's start (date1) until now.
+                // runs from the period's Start_Work until now.
                 Variables.workperioudID = dataSet3.Tables[0].Rows[0].ItemArray[0].ToString();
-                comb_from.Value = Convert.ToDateTime(dataSet3.Tables[0].Rows[0]["date1"].ToString());
+                comb_from.Value = Convert.ToDateTime(dataSet3.Tables[0].Rows[0]["Start_Work"].ToString());
                 comb_to.Value = Convert.ToDateTime(DateTime.Now.ToString());
 
             }
