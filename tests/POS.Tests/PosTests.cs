@@ -90,17 +90,7 @@ namespace POS.Tests
         }
 
         [Fact]
-        public void PaidBelowTotalKeepsCashDisabled()
-        {
-            Pos2 pos = StartSale(out MDIParent main);
-            pos = ChooseType(main, pos);
-            Ui.Click(pos, "b200");
-            Assert.False(Ui.Find<Button>(pos, "btn_cash").Enabled);
-            Ui.Close(main);
-        }
-
-        [Fact]
-        public void PaidAmountEnablesCashAndShowsChange()
+        public void PaidAmountEnablesCashOnlyWhileItCoversTotal()
         {
             Pos2 pos = StartSale(out MDIParent main);
             pos = ChooseType(main, pos);
@@ -111,6 +101,8 @@ namespace POS.Tests
             Assert.Equal("950", Text(pos, "lab_charge"));
             Assert.True(Ui.Find<Button>(pos, "btn_cash").Enabled);
             Assert.Equal("50.00", Text(pos, "lbback"));
+            Ui.Click(pos, "b200");
+            Assert.False(Ui.Find<Button>(pos, "btn_cash").Enabled);
             Ui.Close(main);
         }
 
