@@ -72,7 +72,7 @@ namespace Microsoft.Reporting.WinForms
             tables.Clear();
             ErrorMessage = null;
             try { Process(); }
-            catch (ReportError ex) { tables.Clear(); ErrorMessage = "An error occurred during local report processing.\r\n" + ex.Message; }
+            catch (ReportError ex) { tables.Clear(); ErrorMessage = "The report cannot be shown.\r\n" + ex.Message; }
         }
 
         void Process()
@@ -81,26 +81,26 @@ namespace Microsoft.Reporting.WinForms
                 .Concat(AppDomain.CurrentDomain.GetAssemblies()).Where(a => a != null && !a.IsDynamic)
                 .Select(a => a.GetManifestResourceStream(resource)).FirstOrDefault(s => s != null);
             if (stream == null)
-                throw new ReportError("The report definition for report '" + resource + "' has not been specified");
+                throw new ReportError("No report definition is embedded under the name '" + resource + "'.");
             XDocument doc;
             using (stream)
                 try { doc = XDocument.Load(stream); }
-                catch (Exception ex) { throw new ReportError("The definition of the report '" + resource + "' is invalid. " + ex.Message); }
+                catch (Exception ex) { throw new ReportError("The report definition '" + resource + "' cannot be read: " + ex.Message); }
 
             var defined = doc.Descendants().Where(e => e.Name.LocalName == "ReportParameter").ToList();
             foreach (var name in parameters.Keys)
                 if (!defined.Any(d => (string)d.Attribute("Name") == name))
-                    throw new ReportError("An attempt was made to set a report parameter '" + name + "' that is not defined in this report.");
+                    throw new ReportError("The report has no parameter named '" + name + "'.");
             foreach (var d in defined)
                 if (!parameters.ContainsKey((string)d.Attribute("Name")) && Child(d, "DefaultValue") == null && (string)Child(d, "Nullable") != "true")
-                    throw new ReportError("The '" + (string)d.Attribute("Name") + "' parameter is missing a value");
+                    throw new ReportError("No value was given for the report parameter '" + (string)d.Attribute("Name") + "'.");
 
             foreach (var set in doc.Descendants().Where(e => e.Name.LocalName == "DataSet"))
             {
                 string name = (string)set.Attribute("Name");
                 var source = DataSources.FirstOrDefault(s => s.Name == name);
                 if (source == null)
-                    throw new ReportError("A data source instance has not been supplied for the data source '" + name + "'.");
+                    throw new ReportError("No data was given for the report's data set '" + name + "'.");
                 var fields = set.Descendants().Where(e => e.Name.LocalName == "Field")
                     .Select(f => new { Name = (string)f.Attribute("Name"), Column = (string)Child(f, "DataField") ?? (string)f.Attribute("Name") }).ToList();
                 var table = new DataTable(name);
