@@ -12,7 +12,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using MySqlConnector;
 
-Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
 var listener = new TcpListener(IPAddress.Loopback, int.Parse(args.FirstOrDefault() ?? Environment.GetEnvironmentVariable("TDS_PORT") ?? "1433"));
 listener.Start();
 while (true)
@@ -39,7 +38,6 @@ sealed class Session(TcpClient client)
     MySqlConnection db;
     string database;
     int packetSize = 4096;
-    long transaction;
 
     public void Run()
     {
@@ -58,7 +56,6 @@ sealed class Session(TcpClient client)
                     case 0x10: open = Login(r); break;
                     case 0x01: r.SkipHeaders(); Batch(r.Rest(), [], false, true); break;
                     case 0x03: Rpc(r); break;
-                    case 0x0E: Transaction(r); break;
                     case 0x06: DoneToken(Done, Attention, 0, 0); break;
                     default: throw new InvalidDataException($"Unknown packet type 0x{type:X2}.");
                 }
@@ -285,37 +282,6 @@ sealed class Session(TcpClient client)
         }
         bool ok = Execute($"CALL `{proc.Replace("`", "``")}`({string.Join(", ", slots)})", mps, true, out long affected);
         Finish(ok, affected, true, last);
-    }
-
-    void Transaction(TdsIn r)
-    {
-        r.SkipHeaders();
-        int request = r.U16();
-        string sql;
-        int env = 0;
-        switch (request)
-        {
-            case 5: // begin
-                string level = r.U8() switch { 1 => "READ UNCOMMITTED", 2 => "READ COMMITTED", 3 or 5 => "REPEATABLE READ", 4 => "SERIALIZABLE", _ => null };
-                sql = (level == null ? "" : $"SET TRANSACTION ISOLATION LEVEL {level}; ") + "START TRANSACTION";
-                env = 8;
-                break;
-            case 7: sql = "COMMIT"; env = 9; break;
-            case 8: // rollback, or rollback to a save point when one is named
-                string point = r.BVarChar();
-                sql = point.Length > 0 ? $"ROLLBACK TO SAVEPOINT `{point}`" : "ROLLBACK";
-                env = point.Length > 0 ? 0 : 10;
-                break;
-            case 9: sql = $"SAVEPOINT `{r.BVarChar()}`"; break;
-            default:
-                Error(50000, $"Transaction request {request} is not supported.");
-                DoneToken(Done, Failed, 0, 0);
-                return;
-        }
-        if (!Execute(sql, [], false, out _)) { DoneToken(Done, Failed, 0, 0); return; }
-        if (env == 8) o.Token(0xE3, t => { t.U8(8); t.U8(8); t.I64(++transaction); t.U8(0); });
-        else if (env != 0) o.Token(0xE3, t => { t.U8(env); t.U8(0); t.U8(8); t.I64(transaction); });
-        DoneToken(Done, 0, 0, 0);
     }
 
     // Runs SQL on MariaDB and writes every result set; a failure is written as an ERROR token.

@@ -1,7 +1,5 @@
 // TDS 7.4 wire format for the SQL Server stand-in: packets, response tokens, and the values of RPC parameters.
 using System.Buffers.Binary;
-using System.Globalization;
-using System.Numerics;
 using System.Text;
 
 static class Wire
@@ -110,79 +108,29 @@ sealed class TdsIn(byte[] d)
     }
 
     static readonly DateTime Base1900 = new(1900, 1, 1);
-    static readonly Encoding Ansi = Encoding.GetEncoding(1252);
 
-    // TYPE_INFO and value of one RPC parameter, as a value MySqlConnector takes (DBNull for NULL).
+    // TYPE_INFO and value of one RPC parameter, as a value MySqlConnector takes (DBNull for NULL). Only the types
+    // SqlClient sends for this program's values: nvarchar (strings, NULLs), intn (short, int, long), datetimen (DateTime).
     public object ParamValue()
     {
         byte type = U8();
-        int max = 0, scale = 0;
+        int max = 0;
         switch (type)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: U8(); break;
-            case 0x6A: case 0x6C: U8(); U8(); scale = U8(); break;
-            case 0x28: break;
-            case 0x29: case 0x2A: case 0x2B: scale = U8(); break;
-            case 0xA7: case 0xAF: case 0xE7: case 0xEF: max = U16(); Pos += 5; break;
-            case 0xA5: case 0xAD: max = U16(); break;
-            case 0x23: case 0x63: I32(); Pos += 5; break;
-            case 0x22: I32(); break;
+            case 0x26: case 0x6F: U8(); break;
+            case 0xE7: max = U16(); Pos += 5; break;
             default: throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported.");
         }
         byte[] b;
-        switch (type)
-        {
-            case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
-                if (max == 0xFFFF) b = PlpBytes();
-                else { int n = U16(); b = n == 0xFFFF ? null : Bytes(n); }
-                break;
-            case 0x23: case 0x63: case 0x22:
-                { int n = I32(); b = n == -1 ? null : Bytes(n); }
-                break;
-            default:
-                { int n = U8(); b = n == 0 ? null : Bytes(n); }
-                break;
-        }
+        if (type != 0xE7) { int n = U8(); b = n == 0 ? null : Bytes(n); }
+        else if (max == 0xFFFF) b = PlpBytes();
+        else { int n = U16(); b = n == 0xFFFF ? null : Bytes(n); }
         if (b == null) return DBNull.Value;
         switch (type)
         {
-            case 0xE7: case 0xEF: case 0x63: return Encoding.Unicode.GetString(b);
-            case 0xA7: case 0xAF: case 0x23: return Ansi.GetString(b);
-            case 0xA5: case 0xAD: case 0x22: return b;
-            case 0x26: return b.Length switch { 1 => b[0], 2 => BitConverter.ToInt16(b), 4 => BitConverter.ToInt32(b), _ => (object)BitConverter.ToInt64(b) };
-            case 0x68: return b[0] != 0;
-            case 0x6D: return b.Length == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b);
-            case 0x6E: return (b.Length == 4 ? BitConverter.ToInt32(b) : ((long)BitConverter.ToInt32(b) << 32) | BitConverter.ToUInt32(b, 4)) / 10000m;
-            case 0x6F:
-                return b.Length == 4
-                    ? Base1900.AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
-                    : Base1900.AddDays(BitConverter.ToInt32(b)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, 4) * (TimeSpan.TicksPerSecond / 300.0)));
-            case 0x24: return new Guid(b).ToString();
-            case 0x6A: case 0x6C: return Decimal(new BigInteger(b.AsSpan(1), isUnsigned: true), scale, b[0] == 0);
-            case 0x28: return Date(b, 0);
-            case 0x29: return Time(b, b.Length, scale);
-            case 0x2A: return Date(b, b.Length - 3) + Time(b, b.Length - 3, scale);
-            default: // 0x2B: UTC date and time, then the offset in minutes
-                var utc = Date(b, b.Length - 5) + Time(b, b.Length - 5, scale);
-                return utc.AddMinutes(BitConverter.ToInt16(b, b.Length - 2));
+            case 0xE7: return Encoding.Unicode.GetString(b);
+            case 0x26: return b.Length switch { 2 => BitConverter.ToInt16(b), 4 => BitConverter.ToInt32(b), _ => (object)BitConverter.ToInt64(b) };
+            default: return Base1900.AddDays(BitConverter.ToInt32(b)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, 4) * (TimeSpan.TicksPerSecond / 300.0)));
         }
-    }
-
-    static DateTime Date(byte[] b, int at) => DateTime.MinValue.AddDays(b[at] | b[at + 1] << 8 | b[at + 2] << 16);
-
-    static TimeSpan Time(byte[] b, int len, int scale)
-    {
-        long v = 0;
-        for (int i = len - 1; i >= 0; i--) v = (v << 8) | b[i];
-        for (; scale < 7; scale++) v *= 10;
-        return TimeSpan.FromTicks(v);
-    }
-
-    static object Decimal(BigInteger mag, int scale, bool neg)
-    {
-        var s = mag.ToString(CultureInfo.InvariantCulture).PadLeft(scale + 1, '0');
-        if (scale > 0) s = s.Insert(s.Length - scale, ".");
-        if (neg) s = "-" + s;
-        return decimal.TryParse(s, NumberStyles.Number, CultureInfo.InvariantCulture, out var m) ? m : s;
     }
 }
