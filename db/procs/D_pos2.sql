@@ -11,13 +11,6 @@ BEGIN
   SELECT customer_id, customer_name, phone, address FROM customers WHERE customer_id = p_customer_id;
 END//
 
-CREATE OR REPLACE PROCEDURE sp_Customer_insert(p_customer_name VARCHAR(150), p_phone VARCHAR(50), p_address VARCHAR(255))
-BEGIN
-  INSERT INTO customers (customer_name, phone, address, type)
-  VALUES (IFNULL(p_customer_name, ''), IFNULL(p_phone, ''), IFNULL(p_address, ''), 'C');
-  SELECT LAST_INSERT_ID() AS customer_id;
-END//
-
 CREATE OR REPLACE PROCEDURE sp_Customer_Update(p_customer_id VARCHAR(20), p_customer_name VARCHAR(150), p_phone VARCHAR(50), p_address VARCHAR(255))
 BEGIN
   UPDATE customers SET customer_name = IFNULL(p_customer_name, ''), phone = IFNULL(p_phone, ''), address = IFNULL(p_address, '')

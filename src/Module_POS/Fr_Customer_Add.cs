@@ -65,8 +65,8 @@ namespace POS.Module_POS
                 SQLDL_.db_Execute_Query("sp_Customer_Update", new SqlParameter("@p_customer_id", indexvalue), new SqlParameter("@p_customer_name", txt_customer_name.Text),
                     new SqlParameter("@p_phone", txt_phone.Text), new SqlParameter("@p_address", txt_address.Text));
             else
-                indexvalue = SQLDL_.db_Execute_exc_Query("sp_Customer_insert", new SqlParameter("@p_customer_name", txt_customer_name.Text),
-                    new SqlParameter("@p_phone", txt_phone.Text), new SqlParameter("@p_address", txt_address.Text));
+                indexvalue = SQLDL_.db_Execute_exc_Query("sp_Customers_Insert", new SqlParameter("@p_customer_name", txt_customer_name.Text),
+                    new SqlParameter("@p_phone", txt_phone.Text), new SqlParameter("@p_address", txt_address.Text), new SqlParameter("@p_type", "C"));
 
             if (string.IsNullOrEmpty(OrderId))
             {
