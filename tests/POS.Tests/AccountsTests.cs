@@ -31,9 +31,7 @@ namespace POS.Tests
         {
             Faccount hub = Ui.Child<Faccount>(main);
             Ui.Click(hub, button);
-            TabControl tabs = Ui.Find<TabControl>(hub, "tabControl1");
-            Application.DoEvents();
-            return tabs.SelectedTab.Controls.OfType<T>().Single();
+            return Ui.Tab<T>(hub);
         }
 
         static void ClickLink(Control form, string name)

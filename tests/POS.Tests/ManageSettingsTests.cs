@@ -30,15 +30,7 @@ namespace POS.Tests
             Control bar = Ui.Find<Control>(setting, "naviBar1");
             bar.GetType().GetProperty("ActiveBand").SetValue(bar, Ui.Find<Control>(setting, band));
             Ui.Click(setting, button);
-            return Tab<T>(setting);
-        }
-
-        /// <summary>The form of the tab that host's tabControl1 shows (the one the last button opened).</summary>
-        static T Tab<T>(Form host) where T : Form
-        {
-            TabControl tabs = Ui.Find<TabControl>(host, "tabControl1");
-            Application.DoEvents();
-            return tabs.SelectedTab.Controls.OfType<T>().Single();
+            return Ui.Tab<T>(setting);
         }
 
         /// <summary>Follows a list form's link (after selecting the row with key id, if given); returns the MDI child it opened.</summary>
@@ -230,16 +222,16 @@ namespace POS.Tests
             Fr_Setting setting = Manage(out MDIParent main);
             var general = Press<Fr_General_Settings>(setting, "naviBand1", "bm_general_setting");
             Ui.Click(general, "bm_receipt");
-            Tab<Fr_AddRecipt>(general);
+            Ui.Tab<Fr_AddRecipt>(general);
             Ui.Click(general, "bm_number_format");
-            var format = Tab<Fr_Add_generatorNo>(general);
+            var format = Ui.Tab<Fr_Add_generatorNo>(general);
             string pattern = "INV-" + DateTime.Now.Ticks % 1000 + "-#";
             Ui.Find<TextBox>(format, "txt_format").Text = pattern;
             Save(format);
 
             general = Press<Fr_General_Settings>(setting, "naviBand1", "bm_general_setting");
             Ui.Click(general, "bm_number_format");
-            Assert.Equal(pattern, Ui.Find<TextBox>(Tab<Fr_Add_generatorNo>(general), "txt_format").Text);
+            Assert.Equal(pattern, Ui.Find<TextBox>(Ui.Tab<Fr_Add_generatorNo>(general), "txt_format").Text);
             Ui.Close(main);
         }
 

@@ -28,9 +28,7 @@ namespace POS.Tests
             var bar = (Guifreaks.NavigationBar.NaviBar)Field(fs, "naviBar1");
             bar.ActiveBand = (Guifreaks.NavigationBar.NaviBand)Field(fs, band);
             Ui.Click(fs, button);
-            TabControl tabs = Ui.Find<TabControl>(fs, "tabControl1");
-            Application.DoEvents();
-            return tabs.SelectedTab.Controls.OfType<T>().Single();
+            return Ui.Tab<T>(fs);
         }
 
         static object Field(object o, string name) =>

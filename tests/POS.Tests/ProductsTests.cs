@@ -44,8 +44,7 @@ namespace POS.Tests
         /// <summary>The form of the tab Manage shows (the one the last button opened).</summary>
         static T Tab<T>(MDIParent main) where T : Form
         {
-            TabControl tabs = Ui.Find<TabControl>(Ui.Child<Fr_Setting>(main), "tabControl1");
-            return (T)tabs.SelectedTab.Controls[0];
+            return Ui.Tab<T>(Ui.Child<Fr_Setting>(main));
         }
 
         /// <summary>Runs act and returns the form of type T that it opened.</summary>

@@ -68,7 +68,7 @@ namespace POS.Tests
             Button b = Ui.Find<Button>(hub, button);
             Ui.Find<NaviBar>(hub, "naviBar1").ActiveBand = (NaviBand)b.Parent.Parent;
             Ui.Click(hub, button);
-            T form = (T)Ui.Find<TabControl>(hub, "tabControl1").SelectedTab.Controls[0];
+            T form = Ui.Tab<T>(hub);
             Ui.Find<DateTimePicker>(form, "comb_from").Value = from;
             Ui.Find<DateTimePicker>(form, "comb_to").Value = DateTime.Today;
             filters?.Invoke(form);

@@ -56,6 +56,14 @@ namespace POS.Tests
             return Application.OpenForms.OfType<T>().Last(f => !f.IsDisposed);
         }
 
+        /// <summary>The form of the tab that hub's tabControl1 shows (the one its last button opened).</summary>
+        public static T Tab<T>(Form hub) where T : Form
+        {
+            TabControl tabs = Find<TabControl>(hub, "tabControl1");
+            Application.DoEvents();
+            return tabs.SelectedTab.Controls.OfType<T>().Single();
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control found = root.Controls.Find(name, true).FirstOrDefault();
