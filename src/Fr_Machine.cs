@@ -66,6 +66,7 @@ namespace POS
 
         private void link_edit_machine_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             //Take object refrence to from
             Fr_AddMachines frmAddMachines = new Fr_AddMachines();
             // Needs a selected row. The edit form receives the machine serial as a string.
@@ -79,6 +80,7 @@ namespace POS
         /// </summary>
         private void list_machines_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             //Take object refrence to from
             Fr_AddMachines frmAddMachines = new Fr_AddMachines();
             frmAddMachines.indexvalue = list_data.SelectedValue.ToString();
@@ -88,6 +90,7 @@ namespace POS
 
         private void list_machines_MouseClick(object sender, MouseEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             //Casting value of data sorce for selected item and cast to string
             indexvalue = list_data.SelectedValue.ToString();
         }
@@ -97,6 +100,7 @@ namespace POS
         /// </summary>
         private void link_assignPrinter_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             POS.Module_Settings.Fr_Assign_PrinterMachine frmAssignPrinterM = new POS.Module_Settings.Fr_Assign_PrinterMachine();
             frmAssignPrinterM.indexvaluep = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, frmAssignPrinterM);

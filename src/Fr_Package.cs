@@ -60,9 +60,8 @@ namespace POS
 
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Package_Add fr = new Fr_Package_Add();
-            // SelectedValue is null when the list is empty or nothing is selected, and ToString
-            // then throws.
             fr.indexvalue = list_data.SelectedValue.ToString();
             // The add form receives the group ID so a new or edited package stays in the current
             // group.
@@ -72,6 +71,7 @@ namespace POS
 
         private void list_data_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Package_Add fr = new Fr_Package_Add();
             fr.indexvalue = list_data.SelectedValue.ToString();
             fr.cc1 = indexvalue;
@@ -83,6 +83,7 @@ namespace POS
         }
         private void link_assignPrinter_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             POS.Module_Settings.Fr_Assign_PrinterMachine fr = new POS.Module_Settings.Fr_Assign_PrinterMachine();
             // Assigning printers uses the selected package's trans_id, not the group ID.
             fr.indexvaluep = list_data.SelectedValue.ToString();

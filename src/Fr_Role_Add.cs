@@ -183,6 +183,7 @@ namespace POS
             messageForm.ShowDialog();
 
             DialogResult messegeResault = messageForm.DialogResult;
+            messageForm.Dispose();
 
             if (messegeResault == DialogResult.OK)
             {
@@ -254,6 +255,7 @@ namespace POS
             messageForm.ShowDialog();
 
             DialogResult messegeResault = messageForm.DialogResult;
+            messageForm.Dispose();
 
             if (messegeResault == DialogResult.OK)
             {

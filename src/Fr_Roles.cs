@@ -53,6 +53,7 @@ namespace POS
         #region mouse
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Role_Add frm = new Fr_Role_Add();
             frm.indexvaluep = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, frm);
@@ -60,6 +61,7 @@ namespace POS
 
         private void list_usersroles_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Role_Add frm = new Fr_Role_Add();
             frm.indexvaluep = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, frm);
@@ -67,6 +69,7 @@ namespace POS
 
         private void list_usersroles_MouseClick(object sender, MouseEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             // Only a mouse click updates indexvalue. Edit and double-click read SelectedValue
             // themselves.
             indexvalue = list_data.SelectedValue.ToString();

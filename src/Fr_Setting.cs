@@ -191,7 +191,11 @@ namespace POS
         private void tabControl1_MouseClick(object sender, MouseEventArgs e)
         {
             if (closeX.Contains(e.Location))
-                tabControl1.TabPages.Remove(tabControl1.SelectedTab);
+            {
+                TabPage page = tabControl1.SelectedTab;
+                tabControl1.TabPages.Remove(page);
+                page.Dispose();
+            }
         }
 
         private void bm_trailer_Click(object sender, EventArgs e)

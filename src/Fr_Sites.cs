@@ -53,15 +53,15 @@ namespace POS
 
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             POS.Module_Settings.Fr_Sites_add fr = new POS.Module_Settings.Fr_Sites_add();
-            // SelectedValue is null when the list is empty or nothing is selected, and ToString
-            // then throws.
             fr.indexvalue = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, fr);
         }
 
         private void list_data_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             POS.Module_Settings.Fr_Sites_add fr = new POS.Module_Settings.Fr_Sites_add();
             fr.indexvalue = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, fr);
@@ -69,8 +69,7 @@ namespace POS
 
         private void list_data_MouseClick(object sender, MouseEventArgs e)
         {
-            // Clicking empty space below the items can leave SelectedValue null and make ToString
-            // throw.
+            if (list_data.SelectedValue == null) return;
             indexvalue = list_data.SelectedValue.ToString();
         }
 

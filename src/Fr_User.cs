@@ -49,15 +49,15 @@ namespace POS
 
         private void list_users_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_User_Add oForm = new Fr_User_Add();
-            // SelectedValue is null when the list is empty or nothing is selected, so ToString
-            // throws here; the same holds for every handler that reads it.
             oForm.indexvalue = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, oForm);
         }
 
         private void list_users_MouseClick(object sender, MouseEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             // Only remembers the clicked user; the edit and assignment links read list_data
             // directly, not this field.
             indexvalue = list_data.SelectedValue.ToString();
@@ -65,6 +65,7 @@ namespace POS
 
         private void link_edit_user_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_User_Add oForm = new Fr_User_Add();
             oForm.indexvalue = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, oForm);
@@ -72,6 +73,7 @@ namespace POS
 
         private void link_machine_user_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             POS.Module_Users.Fr_User_Machine oForm1 = new POS.Module_Users.Fr_User_Machine();
             oForm1.indexvaluep = list_data.SelectedValue.ToString();
            Global.Form_Execute(this, oForm1);
@@ -80,6 +82,7 @@ namespace POS
 
         private void link_add_userDepart_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             POS.Module_Users.User_Site oForm2 = new POS.Module_Users.User_Site();
             oForm2.indexvaluep = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, oForm2);

@@ -203,6 +203,7 @@ namespace POS
             this.txt_pin_code.Font = new System.Drawing.Font("Tahoma", 11F);
             this.txt_pin_code.Location = new System.Drawing.Point(16, 100);
             this.txt_pin_code.Name = "txt_pin_code";
+            this.txt_pin_code.PasswordChar = '*';
             this.txt_pin_code.Size = new System.Drawing.Size(271, 25);
             this.txt_pin_code.TabIndex = 21;
             // 

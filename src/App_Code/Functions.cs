@@ -92,6 +92,7 @@ namespace POS.App_Code
             Graphics g = Graphics.FromImage((System.Drawing.Image)new_image);
             g.InterpolationMode = InterpolationMode.High;
             g.DrawImage(image, 0, 0, new_width, new_height);
+            g.Dispose();
             return new_image;
         }
     }

@@ -167,12 +167,13 @@ namespace POS.App_Code
          OSQLCommand.CommandType = System.Data.CommandType.Text;
          OSQLCommand.Transaction = mytrans;
 
-         // The statement runs twice inside the transaction; a NULL result is returned as 0.
-         if (OSQLCommand.ExecuteScalar() == System.DBNull.Value)
+         // A NULL result is returned as 0.
+         object result = OSQLCommand.ExecuteScalar();
+         if (result == System.DBNull.Value)
          {
              return 0;
          }
-         return Convert.ToInt64(OSQLCommand.ExecuteScalar());
+         return Convert.ToInt64(result);
      }
      catch (SqlException e)
      {

@@ -9,7 +9,7 @@ namespace POS.Modulation_Classes
 
         public DataSet Branche_SelectBybranchID(string branchID)
         {
-            string str = "Exec sp_Branche_SelectBybranchID " + "'" + Variables.branchID + "'";
+            string str = "Exec sp_Branche_SelectBybranchID " + "'" + (branchID ?? "").Replace("'", "''") + "'";
             DataSet ds = SQLDL_.db_Select_ds_Exc_Query(str);
             return ds;
         }

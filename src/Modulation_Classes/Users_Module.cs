@@ -32,9 +32,7 @@ namespace POS.Modulation_Classes
         }
         public DataSet Functions_SelectByRole(string roleID)
         {
-            // Sends Variables.roleID, not the roleID parameter, so the argument has no effect on
-            // the query.
-            string SQLexec = "Exec sp_Functions_SelectByRole '" + Variables.roleID + "' ";
+            string SQLexec = "Exec sp_Functions_SelectByRole '" + (roleID ?? "").Replace("'", "''") + "' ";
             DataSet ds = SQLDL_.db_Select_ds_Exc_Query(SQLexec);
             return ds;
         }

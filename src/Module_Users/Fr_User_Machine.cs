@@ -101,6 +101,7 @@ namespace POS.Module_Users
                 Mlibrary_.flag = 1;
                 Mlibrary_.ShowDialog();
                 DialogResult Adialogresult = Mlibrary_.DialogResult;
+                Mlibrary_.Dispose();
                 if (Adialogresult == DialogResult.OK)
                 {
 

@@ -144,6 +144,11 @@ namespace POS.Tests
         {
             Fr_Setting setting = Manage(out MDIParent main);
             string name = Unique("Private Basic");
+            // Taxi holds no package: Edit and Assign on its empty list open nothing.
+            Fr_Package taxi = Press<Fr_Package>(setting, "naviBand2", "bm_taxi");
+            Link(taxi, "link_edit");
+            Link(taxi, "link_assign");
+            Assert.Same(setting, Ui.Child<Form>(main));
             Fr_Package packages = Press<Fr_Package>(setting, "naviBand2", "bm_private");
             Link(packages, "link_add");
             Fr_Package_Add add = packages.Controls.OfType<Fr_Package_Add>().Single();

@@ -106,6 +106,7 @@ namespace POS.Tests
             string name = "Role " + Tag;
             int role = AddRole(main, fs, name, false, "POS", "Reports");
             Assert.Equal("2", Cell("select count(*) from functions where role_id = @p0", role));
+            Assert.Equal(2, new POS.Modulation_Classes.Users_Module().Functions_SelectByRole(role.ToString()).Tables[0].Rows.Count);
 
             for (int round = 0; round < 2; round++)
             {
@@ -160,6 +161,7 @@ namespace POS.Tests
             int role = Convert.ToInt32(Cell("select max(serial) from roles"));
             Fr_User_Add edit = Pick<Fr_User_Add>(main, Screen<Fr_User>(fs, "naviBand5", "b_user_list"), "link_edit", Convert.ToInt32(id));
             Assert.Equal(pin, Ui.Find<TextBox>(edit, "txt_pin_code").Text);
+            Assert.Equal('*', Ui.Find<TextBox>(edit, "txt_pin_code").PasswordChar);
             Assert.Equal("1", Ui.Find<ComboBox>(edit, "comb_roles").SelectedValue);
             Ui.Find<TextBox>(edit, "txt_UserName").Text = name + " B";
             Ui.Find<ComboBox>(edit, "comb_roles").SelectedValue = role.ToString();
@@ -229,6 +231,7 @@ namespace POS.Tests
             Ui.Find<TextBox>(add, "txtuser_code").Text = "U1";
             Assert.Contains(Save(add), s => s.Contains("The Site Added"));
             int id = Convert.ToInt32(Cell("select Depart_id from departments where Depart_Name = @p0", name));
+            Assert.Equal(name, new POS.Modulation_Classes.Branches_Module().Branche_SelectBybranchID(id.ToString()).Tables[0].Rows[0]["Depart_Name"]);
 
             Fr_Sites_add edit = Pick<Fr_Sites_add>(main, Screen<Fr_Sites>(fs, "naviBand1", "bm_department"), "link_edit", id);
             Assert.Equal("U1", Ui.Find<TextBox>(edit, "txtuser_code").Text);
