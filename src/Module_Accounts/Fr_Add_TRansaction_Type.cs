@@ -102,6 +102,7 @@ namespace POS.Module_Accounts
 
         private void b_save_Click(object sender, EventArgs e)
         {
+            if (com_account_d.SelectedValue == null || com_account_c.SelectedValue == null) return;
             if (indexvaluep != null)
             {
                 UpdateData();

@@ -21,6 +21,7 @@ namespace POS.Module_Accounts
 
         private void link_edit_account_type_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_transactions_type.SelectedValue == null) return;
             Fr_Add_TRansaction_Type _Fr_Add_TRansaction_Type = new Fr_Add_TRansaction_Type();
             _Fr_Add_TRansaction_Type.indexvaluep = list_transactions_type.SelectedValue.ToString();
             Global.Form_Execute(this, _Fr_Add_TRansaction_Type);
@@ -44,6 +45,7 @@ namespace POS.Module_Accounts
 
         private void list_transactions_type_DoubleClick(object sender, EventArgs e)
         {
+            if (list_transactions_type.SelectedValue == null) return;
             Fr_Add_TRansaction_Type _Fr_Add_TRansaction_Type = new Fr_Add_TRansaction_Type();
             _Fr_Add_TRansaction_Type.indexvaluep = list_transactions_type.SelectedValue.ToString();
             Global.Form_Execute(this, _Fr_Add_TRansaction_Type);
@@ -51,6 +53,7 @@ namespace POS.Module_Accounts
 
         private void list_transactions_type_MouseClick(object sender, MouseEventArgs e)
         {
+            if (list_transactions_type.SelectedValue == null) return;
             indexvalue = list_transactions_type.SelectedValue.ToString();
         }
 

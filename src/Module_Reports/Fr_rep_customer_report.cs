@@ -96,8 +96,8 @@ namespace POS.Module_Reports
         #endregion
         private void b_refresh_Click(object sender, EventArgs e)
         {
-            // SelectedValue is -999 when "All" is chosen; a typed name matching no item can leave
-            // SelectedValue null, and ToString would then throw.
+            if (comb_customer.SelectedValue == null) return;
+            // SelectedValue is -999 when "All" is chosen.
             this.rep_Customer_reportTableAdapter.Fill(this.pOSDataSet.rep_Customer_report, "-999",comb_customer.SelectedValue.ToString(),comb_from.Value.Date,comb_to.Value.Date,Convert.ToInt16(comb_branche.SelectedValue));
 
             // The second fill feeds the "ds_GrandTotal" data source; both tables must be filled
@@ -105,8 +105,7 @@ namespace POS.Module_Reports
             this.fn_OrderTotal_SelectByDatesTableAdapter.Fill(this.pOSDataSet.fn_OrderTotal_SelectByDates, 3, comb_customer.SelectedValue.ToString(), comb_from.Value.Date, comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
 
             DateTime thisDay = System.DateTime.Now;
-            // Taking .Date first drops the time, so the HH:mm:ss part always prints as 00:00:00.
-            string dateToPrint = thisDay.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string dateToPrint = thisDay.ToString("dd-MM-yyyy HH:mm:ss");
 
             // Set at run time because the designer's resource name has a space where the namespace
             // has an underscore.

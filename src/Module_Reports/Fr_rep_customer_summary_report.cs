@@ -60,12 +60,13 @@ namespace POS.Module_Reports
         #endregion
         private void b_refresh_Click(object sender, EventArgs e)
         {
+            if (comb_customer.SelectedValue == null) return;
             // Formatting to "yyyy-MM-dd" and parsing back strips the time of day, like .Date on
             // the detail screen; a culture whose parser rejects that pattern would throw here.
             this.rep_customer_summary_reportTableAdapter.Fill(this.pOSDataSet.rep_customer_summary_report, comb_customer.SelectedValue.ToString(),Convert.ToDateTime(comb_from.Value.ToString("yyyy-MM-dd")),Convert.ToDateTime( comb_to.Value.ToString("yyyy-MM-dd")), Convert.ToInt16(comb_branche.SelectedValue));
 
             DateTime thisDay = System.DateTime.Now;
-            string dateToPrint = thisDay.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string dateToPrint = thisDay.ToString("dd-MM-yyyy HH:mm:ss");
         
 
             // Overrides the designer value, whose name has a space in place of the namespace

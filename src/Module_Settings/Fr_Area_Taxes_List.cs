@@ -51,7 +51,7 @@ namespace POS.Module_Settings
 
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // An item must be selected. With none, SelectedValue is null and ToString throws.
+            if (list_data.SelectedValue == null) return;
             Fr_Add_Area_Taxes f = new Fr_Add_Area_Taxes();
             // The id goes across as text through indexvaluep, which tells the add form to edit
             // instead of insert.
@@ -61,6 +61,7 @@ namespace POS.Module_Settings
 
         private void list_data_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Add_Area_Taxes f = new Fr_Add_Area_Taxes();
             f.indexvaluep = this.list_data.SelectedValue.ToString();
             Global.Form_Execute(this, f);
@@ -68,7 +69,8 @@ namespace POS.Module_Settings
 
         private void list_data_MouseClick(object sender, MouseEventArgs e)
         {
-            // Keeps the clicked entry's id in indexvalue. This also needs a selected item.
+            if (list_data.SelectedValue == null) return;
+            // Keeps the clicked entry's id in indexvalue.
             indexvalue = list_data.SelectedValue.ToString();
         }
         private TextBox txt_search;

@@ -187,6 +187,13 @@ namespace POS.Tests
 
             var list = Press<Fr_Area_Taxes_List>(setting, "naviBand1", "bm_area_taxes");
             Assert.Contains(name, Names(list));
+            // With no entry selected, a click, a double-click and the edit link open nothing.
+            ListBox box = Ui.Find<ListBox>(list, "list_data");
+            box.SelectedIndex = -1;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            Link(list, "link_edit");
+            Assert.Empty(main.MdiChildren.OfType<Fr_Add_Area_Taxes>());
             var edit = Open<Fr_Add_Area_Taxes>(main, list, "link_edit", id);
             Assert.Equal("%", Ui.Find<ComboBox>(edit, "comb_COM").Text);
             Ui.Find<TextBox>(edit, "txt_taxe").Text = "4.5";

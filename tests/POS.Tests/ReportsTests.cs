@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Guifreaks.NavigationBar;
 using Microsoft.Reporting.WinForms;
@@ -90,6 +91,14 @@ namespace POS.Tests
             Ui.Find<ComboBox>(form, combo).SelectedValue = value;
         }
 
+        /// <summary>Types text into a combo's edit box as a user does: the key press drops the selection.</summary>
+        static void Type(ComboBox combo, string text)
+        {
+            TextBox box = Ui.Find<TextBox>(combo, "textbox_ctrl");
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs(text[0]) });
+            box.Text = text;
+        }
+
         [Fact]
         public void EveryReportShowsTheRowsOfItsData()
         {
@@ -135,6 +144,9 @@ namespace POS.Tests
                     Assert.True(Shows(report, part[0], part[1]), c.button + " does not show " + check);
                 }
             }
+            // A typed name that is no customer's makes no customer report.
+            foreach (string button in new[] { "bm_customer", "bm_customer_sumry_report" })
+                Assert.Empty(Run<Form>(hub, button, DateTime.Today, f => Type(Ui.Find<ComboBox>(f, "comb_customer"), "Nobody " + tag)).Parameters);
             Ui.Close(main);
         }
 
