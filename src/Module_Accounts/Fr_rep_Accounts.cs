@@ -17,7 +17,7 @@ namespace POS.Module_Accounts
         private void Fr_rep_Accounts_Load(object sender, EventArgs e)
         {
             sp_Accounts_C_D_SelectTableAdapter.Fill(this.pOSDataSet.sp_Accounts_C_D_Select, 0);
-            string date = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
             this.reportViewer.LocalReport.ReportEmbeddedResource = "POS.Module_Accounts.rep_Accounts.rdlc";
             this.reportViewer.LocalReport.SetParameters(new ReportParameter[] { 
                                 new ReportParameter("pr_Company_Name", Variables.branchName.ToString()),

@@ -40,9 +40,7 @@ namespace POS.Module_Reports
                            new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
 
             DateTime l = DateTime.Now;
-            // Because l.Date is midnight, the time part always prints as 00:00:00, e.g.
-            // "08-01-2015 00:00:00".
-            string date = l.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = l.ToString("dd-MM-yyyy HH:mm:ss");
 
             // This resource name uses an underscore, unlike the name set in InitializeComponent,
             // and it is assigned before SetParameters so the parameters apply to this report

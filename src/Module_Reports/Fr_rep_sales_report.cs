@@ -97,8 +97,7 @@ namespace POS.Module_Reports
                            new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
                
             DateTime l = DateTime.Now;
-            // Built from l.Date, so the printed time is always 00:00:00.
-            string date = l.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = l.ToString("dd-MM-yyyy HH:mm:ss");
 
             // The report is loaded from the underscore resource name before parameters are set.
             // SetParameters needs each name to match a parameter declared in the .rdlc.

@@ -136,6 +136,7 @@ namespace POS.Module_Settings
                 f.flag = 1;
                 f.ShowDialog();
                 DialogResult dr = f.DialogResult;
+                f.Dispose();
                 if (dr == DialogResult.OK)
                 {
                 }
@@ -170,6 +171,7 @@ namespace POS.Module_Settings
                 f.flag = 1;
                 f.ShowDialog();
                 DialogResult dr = f.DialogResult;
+                f.Dispose();
                 if (dr == DialogResult.OK)
                 {
                 }

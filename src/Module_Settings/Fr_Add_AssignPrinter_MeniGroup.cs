@@ -54,7 +54,7 @@ namespace POS.Module_Settings
         
         private void SaveData()
         {
-            
+            str = null;
             if (List_Printer.Items.Count > 0)
             {
                 int size = 0;
@@ -67,8 +67,7 @@ namespace POS.Module_Settings
                 }
             }
 
-            // When nothing is selected no call runs, and this test sees the value left by an
-            // earlier save (null before the first one).
+            // When nothing is selected no call runs, and str stays null.
             if (str != null)
             {
                 Messages f = new Messages();
