@@ -217,9 +217,9 @@ namespace POS
 
                 foreach (DataGridViewRow r in data_g_portion.Rows)
                 {
-                    if (r.Cells[2].Value.ToString() == "1") // Apply On All Products
+                    if (r.Cells[2].Value.ToString() == "1") // only the new product gets the portion
                     {
-                        querynew = "exec sp_GetProducts_Select '" + (com_group_code.SelectedValue.ToString()) + "','-999'";
+                        querynew = "exec sp_GetProducts_Select '" + (com_group_code.SelectedValue.ToString()) + "','" + _newProduct_id + "'";
                         DataSet ds_Get_Products = SQLDL_.db_Select_ds_Exc_Query(querynew);
                         foreach (DataRow r3 in ds_Get_Products.Tables[0].Rows)
                         {

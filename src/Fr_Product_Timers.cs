@@ -46,6 +46,7 @@ namespace POS
 
         private void list_product_timers_DoubleClick(object sender, EventArgs e)
         {
+            if (list_product_timers.SelectedValue == null) return;
             Fr_AddProductTimers frm = new Fr_AddProductTimers();
             // Double-click reads the current selection directly instead of indexvalue.
             frm.indexvaluep = list_product_timers.SelectedValue.ToString();
@@ -59,15 +60,16 @@ namespace POS
 
         private void list_product_timers_MouseClick(object sender, MouseEventArgs e)
         {
-            // indexvalue changes only on a mouse click, so selecting with the keyboard does not
-            // update what Edit opens.
+            if (list_product_timers.SelectedValue == null) return;
+            // indexvalue changes only on a mouse click; Edit reads the current selection instead.
             indexvalue = list_product_timers.SelectedValue.ToString();
         }
 
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_product_timers.SelectedValue == null) return;
             Fr_AddProductTimers frm = new Fr_AddProductTimers();
-            frm.indexvaluep = indexvalue;
+            frm.indexvaluep = list_product_timers.SelectedValue.ToString();
             Global.Form_Execute(this, frm);
         }
 

@@ -188,7 +188,7 @@ namespace POS
             {
 
                 // The root node has no Tag, so selecting it throws here. The catch leaves
-                // indexvalue at its previous value.
+                // indexvalue at its previous value, so Delete checks the selected node first.
                 indexvalue = list_products.SelectedNode.Tag.ToString();
 
             }
@@ -220,14 +220,14 @@ namespace POS
 
         private void link_delete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_products.SelectedNode?.Tag == null) return;
             DeleteItem();
         }
 
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_products.SelectedNode?.Tag == null) return;
             F_AddProduct frmaddproduct = new F_AddProduct();
-            // Needs a selected node with a Tag. Unlike the double-click handler, there is no
-            // try/catch here.
             frmaddproduct.indexvaluep = list_products.SelectedNode.Tag.ToString();
             Global.Form_Execute(this, frmaddproduct);
         }
@@ -255,7 +255,7 @@ namespace POS
 
         private void link_barcode_print_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-
+            if (list_products.SelectedNode?.Tag == null) return;
             string Product_ID_ = list_products.SelectedNode.Tag.ToString();
             DataSet Ds = Products_SelectByID(0, Product_ID_.ToString());
             int CountRowsDls = Ds.Tables[0].Rows.Count;
@@ -297,6 +297,7 @@ namespace POS
                 label_PrintPage(e.Graphics, img, barcode, product, price);
             };
             label.Print();
+            label.Dispose();
 
         }
         /// <summary>
@@ -313,6 +314,7 @@ namespace POS
                 // Reads the "logo_label" bitmap from the project resources on every page.
                 System.Drawing.Bitmap resources = (System.Drawing.Bitmap)manager.GetObject("logo_label");
                 graphcs.DrawImage(resources, 5, 5);
+                resources.Dispose();
 
                 //10.Draw Product name
                 graphcs.DrawString(product.ToString(), font, Brushes.Black, 40, 30);

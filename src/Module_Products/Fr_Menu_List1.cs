@@ -38,24 +38,28 @@ namespace POS.Module_Products
 
         private void link_edit_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Add_Menu f = new Fr_Add_Menu(); f.indexvaluep = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, f);
         }
 
         private void list_data_DoubleClick(object sender, EventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
             Fr_Add_Menu f = new Fr_Add_Menu(); f.indexvaluep = list_data.SelectedValue.ToString();
             Global.Form_Execute(this, f);
         }
 
         private void list_data_MouseClick(object sender, MouseEventArgs e)
         {
-
+            if (list_data.SelectedValue == null) return;
             indexvalue = list_data.SelectedValue.ToString();
         }
 
         private void liink_delete_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (list_data.SelectedValue == null) return;
+            indexvalue = list_data.SelectedValue.ToString();
             DeleteItem();
         }
         private DataSet GetTransByGroup(string group_id)

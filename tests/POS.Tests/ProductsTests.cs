@@ -111,6 +111,7 @@ namespace POS.Tests
             Ui.Find<CheckBox>(add, "chk_flag").Checked = true;
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Menu Saved"));
             string id = Cell("SELECT Menu_id FROM menus WHERE Menu_Name = @p0 AND note = 'hot' AND Status = 0 AND Flag = 1", name);
+            string other = Menu(Uniq("Menu"));
 
             Press(main, "b_print_template");
             Fr_Menu_List1 list = Tab<Fr_Menu_List1>(main);
@@ -124,7 +125,9 @@ namespace POS.Tests
 
             string product = Product(id, Uniq("Tea"), "");
             Sale(product);
+            data.SelectedValue = int.Parse(other);
             Raise(data, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            data.SelectedValue = int.Parse(id); // chosen with the arrow keys after the click
             Assert.Contains(Ui.Answer(() => Link(list, "liink_delete")), t => t.Contains("Can Not Deleted"));
             Assert.NotNull(Cell("SELECT Menu_id FROM menus WHERE Menu_id = @p0", id));
 
@@ -132,6 +135,7 @@ namespace POS.Tests
             Link(list, "liink_delete");
             Assert.Null(Cell("SELECT Menu_id FROM menus WHERE Menu_id = @p0", id));
             Assert.Null(Cell("SELECT Product_id FROM products WHERE Product_id = @p0", product));
+            Assert.NotNull(Cell("SELECT Menu_id FROM menus WHERE Menu_id = @p0", other));
             Ui.Close(main);
         }
 
@@ -192,8 +196,7 @@ namespace POS.Tests
             Assert.Contains(Ui.Answer(() => Ui.Click(add, "b_save")), t => t.Contains("The Product Added"));
             string id = Cell("SELECT Product_id FROM products WHERE Product_Name = @p0 AND Menu_id = @p1 AND Price = 20.5 AND Cost = 9 AND Status = 1", name, menu);
             Assert.Equal("Small,Sauce", Cell("SELECT GROUP_CONCAT(Portion_Name ORDER BY Portion_id) FROM portions WHERE Product_id = @p0", id));
-            // a portion of multiplier 1 is given to every product of the menu
-            Assert.Equal("Sauce", Cell("SELECT GROUP_CONCAT(Portion_Name) FROM portions WHERE Product_id = @p0", first));
+            Assert.Null(Cell("SELECT Portion_id FROM portions WHERE Product_id = @p0", first));
 
             Press(main, "bm_products");
             TreeView tree = Ui.Find<TreeView>(Tab<Fr_Products>(main), "list_products");
@@ -259,9 +262,15 @@ namespace POS.Tests
             MDIParent main = Products("bm_products");
             Fr_Products form = Tab<Fr_Products>(main);
             TreeView tree = Ui.Find<TreeView>(form, "list_products");
+            Link(form, "link_delete"); // nothing selected yet
             tree.SelectedNode = Node(tree, sold);
             Assert.Contains(Ui.Answer(() => Link(form, "link_delete")), t => t.Contains("The Product  Can Not Deleted"));
             Assert.NotNull(Cell("SELECT Product_id FROM products WHERE Product_id = @p0", sold));
+            tree.SelectedNode = Node(tree, free);
+            tree.SelectedNode = tree.Nodes[0]; // the root is no product
+            foreach (string link in new[] { "link_delete", "linkLabel1", "link_barcode_print" })
+                Link(form, link);
+            Assert.NotNull(Cell("SELECT Product_id FROM products WHERE Product_id = @p0", free));
             tree.SelectedNode = Node(tree, free);
             Link(form, "link_delete");
             Assert.Null(Cell("SELECT Product_id FROM products WHERE Product_id = @p0", free));
@@ -313,7 +322,11 @@ namespace POS.Tests
         {
             string name = Uniq("Table");
             string product = Product(Menu(Uniq("Menu")), name, "");
+            Ui.Query("DELETE FROM products_timers");
             MDIParent main = Products("bm_product_timers");
+            ListBox empty = Ui.Find<ListBox>(Tab<Fr_Product_Timers>(main), "list_product_timers");
+            Raise(empty, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Raise(empty, "OnDoubleClick", EventArgs.Empty);
             Fr_AddProductTimers add = Opens<Fr_AddProductTimers>(() => Link(Tab<Fr_Product_Timers>(main), "link_add_product_timer"));
             Ui.Find<ComboBox>(add, "comb_products").SelectedValue = int.Parse(product);
             Ui.Find<TextBox>(add, "txt_price").Text = "30";
