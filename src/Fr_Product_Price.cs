@@ -30,6 +30,7 @@ namespace POS
         private void SaveData()
         {
             // Column 3 is the Price column. Rows whose price cell is empty are not sent.
+            str = null;
             foreach (DataGridViewRow row in data_products_price.Rows)
             {
                 if (row.Cells[3].Value.ToString() != "")

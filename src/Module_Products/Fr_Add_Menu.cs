@@ -95,6 +95,7 @@ namespace POS.Module_Products
                 if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                 }
+                f.Dispose();
 
             }
         }
@@ -135,6 +136,7 @@ namespace POS.Module_Products
                 if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                 }
+                f.Dispose();
 
             }
         }

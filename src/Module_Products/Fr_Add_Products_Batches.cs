@@ -21,6 +21,7 @@ namespace POS.Module_Products
 
         private void b_save_Click(object sender, EventArgs e)
         {
+            if (com_group_code.SelectedValue == null) return;
             SaveData();
         }
 
@@ -36,13 +37,15 @@ namespace POS.Module_Products
         private void SaveData()
         {
 
-            string result_0 = " ";
+            string result_0 = null;
             for (int i = 0; i < rich_data.Lines.Length; i++)
             {
+                if (rich_data.Lines[i].Trim() == "") continue;
                 string lastdate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
                 string query_add = "exec sp_Product_insert '" + rich_data.Lines[i].ToString().Trim().Replace("'", "''") + "'," + com_group_code.SelectedValue.ToString() + ", '0','0'";
                 result_0 = SQLDL_.db_Execute_exc_Query(query_add);
+                if (result_0 == null) break;
             }
                 if (result_0 != null)
                 {
@@ -54,6 +57,7 @@ namespace POS.Module_Products
                     if (f.DialogResult == System.Windows.Forms.DialogResult.OK)
                     {
                     }
+                    f.Dispose();
 
                 }
             }
