@@ -38,6 +38,7 @@ namespace POS.Module_Products
         {
 
             string result_0 = null;
+            bool failed = false;
             for (int i = 0; i < rich_data.Lines.Length; i++)
             {
                 if (rich_data.Lines[i].Trim() == "") continue;
@@ -45,9 +46,9 @@ namespace POS.Module_Products
 
                 string query_add = "exec sp_Product_insert '" + rich_data.Lines[i].ToString().Trim().Replace("'", "''") + "'," + com_group_code.SelectedValue.ToString() + ", '0','0'";
                 result_0 = SQLDL_.db_Execute_exc_Query(query_add);
-                if (result_0 == null) break;
+                failed = failed || result_0 == null;
             }
-                if (result_0 != null)
+                if (result_0 != null && !failed)
                 {
                     Messages f = new Messages();
                     f.lbmessage.Text = "The Product Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
