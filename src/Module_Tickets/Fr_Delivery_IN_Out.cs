@@ -50,6 +50,7 @@ namespace POS.Module_Tickets
         /// </summary>
         private void bokay_Click(object sender, EventArgs e)
         {
+            if (combdriver.SelectedValue == null) return;
             if (flag == 1)
             {
                 string sqlu = "exec sp_Order_UpdateByDriverOut '" + Quote(indexvaluep.ToString()) + "','" + Quote(combdriver.SelectedValue.ToString()) + "'";

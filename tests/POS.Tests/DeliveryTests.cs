@@ -142,13 +142,27 @@ namespace POS.Tests
             Assert.Equal(Color.Green, row.DefaultCellStyle.BackColor);
             Assert.True(Enabled(tickets, "b_delivery_out") && Enabled(tickets, "b_paid_order") && Enabled(tickets, "b_delivery_in"));
 
-            Modals<Ft_Load_Drivers>(() => Ui.Click(tickets, "bt_load_drivers"), load =>
+            void Load(string name) => Modals<Ft_Load_Drivers>(() => Ui.Click(tickets, "bt_load_drivers"), load =>
             {
                 CheckedListBox list = Ui.Find<CheckedListBox>(load, "checked_list");
                 for (int i = 0; i < list.Items.Count; i++)
-                    if (list.GetItemText(list.Items[i]) == driverName) list.SetItemChecked(i, true);
+                    list.SetItemChecked(i, list.GetItemText(list.Items[i]) == name);
                 Ui.Click(load, "bokay");
             });
+            // No driver loaded: OK on the empty driver list sends nothing out and prints no report.
+            Load(null);
+            foreach (string button in new[] { "b_delivery_out", "b_view_order" })
+            {
+                Exception error = null; // Modals runs handle through BeginInvoke, which keeps its exceptions
+                Assert.DoesNotContain("PrintPreviewDialog", Modals<Fr_Delivery_IN_Out>(() => Ui.Click(tickets, button), dialog =>
+                {
+                    try { Ui.Click(dialog, "bokay"); } catch (Exception e) { error = e; }
+                    dialog.Close();
+                }));
+                Assert.Null(error);
+            }
+            Assert.Equal("0", Order(orderId, "Drive_out"));
+            Load(driverName);
             Assert.Equal("1", Ui.Query("SELECT pending FROM customers WHERE customer_id = @p0", driverId).Rows[0][0].ToString());
 
             Select(tickets, orderId);
