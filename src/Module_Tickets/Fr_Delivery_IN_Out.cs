@@ -119,6 +119,8 @@ namespace POS.Module_Tickets
             objPrintPreview.PrintPreviewControl.Zoom = ((float)docZoomPercent / 100.0f);
             objPrintPreview.Document = printDoc;
             objPrintPreview.ShowDialog();
+            printDoc.Dispose();
+            objPrintPreview.Dispose();
         }
 
 
@@ -150,7 +152,7 @@ namespace POS.Module_Tickets
             int startX = 350;
             int startY = 100;
 
-            g.DrawImage(Image.FromStream(ms), 60, 0, 175, 100);
+            using (Image logo = Image.FromStream(ms)) g.DrawImage(logo, 60, 0, 175, 100);
             startY += 5;
             Font fontschoolname = new Font("Trebuchet MS", 11, FontStyle.Bold);
             g.DrawString("  " + ds.Tables[0].Rows[0]["Depart_Name"].ToString() + "  ", fontschoolname, sb, 80, startY);
@@ -251,6 +253,8 @@ namespace POS.Module_Tickets
             startY += 15;
             Font fontsoft2 = new Font("Trebuchet MS", 7, FontStyle.Regular);
             g.DrawString("Copyrights reserved to vendor.example© ", fontsoft2, sb, 40, startY);
+            printFont.Dispose(); fontblack.Dispose(); fontschoolname.Dispose(); fonttotal.Dispose(); fonttotalprice.Dispose(); fontsoft.Dispose(); fontsoft2.Dispose();
+            sb.Dispose(); ms.Dispose(); oBitmap.Dispose();
             
         }
 

@@ -461,6 +461,8 @@ namespace POS.Module_Tickets
             pd.PrintPreviewControl.Zoom = Zoom / 100.0f;
             pd.Document = doc;
             pd.ShowDialog();
+            doc.Dispose();
+            pd.Dispose();
 
         }
 
@@ -734,7 +736,7 @@ namespace POS.Module_Tickets
             int contantX = 350;
             int contantY = 100;
 
-            graphcs.DrawImage(Image.FromStream(LogoMstream), 60, 0, 175, 100);
+            using (Image logo = Image.FromStream(LogoMstream)) graphcs.DrawImage(logo, 60, 0, 175, 100);
             contantY = contantY + 5;
 
             Font titleNameFont = new Font("Trebuchet MS", 11, FontStyle.Bold);
@@ -813,6 +815,7 @@ namespace POS.Module_Tickets
 
 
 
+                NormalFont.Dispose();
                 if (Rs2["flag"].ToString() == "1")
                 {
                     // A flag of "1" prints the item struck through. NormalFont is reassigned each
@@ -908,6 +911,8 @@ namespace POS.Module_Tickets
             Font CopyRight = new Font("Trebuchet MS", 7, FontStyle.Regular);
 
             graphcs.DrawString("Copyrights reserved to calleza.com"+"\u00A9 ", CopyRight, TitleColor, 40, contantY);
+            pp.Dispose(); NormalFont.Dispose(); titleFont.Dispose(); titleNameFont.Dispose(); total.Dispose(); companyinfoFont.Dispose(); dietInfoFont.Dispose(); CopyRight.Dispose();
+            TitleColor.Dispose(); LogoMstream.Dispose(); LogoImage.Dispose();
 
             
             
