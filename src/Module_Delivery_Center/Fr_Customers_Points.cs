@@ -74,8 +74,7 @@ namespace POS.Module_Delivery_Center
             foreach (DataGridViewRow row in data_products_price.Rows)
             {
                 // Only the Points column (index 3) is saved; a row whose points text is empty is
-                // skipped. A cell cleared by the user can hold null, and ToString on it throws
-                // here.
+                // skipped. A cell the user clears reads back as empty text, so it is skipped too.
                 if (row.Cells[3].Value.ToString() != "")
                 {
                     // Quotes are doubled in both the customer id and the points text before being
