@@ -71,6 +71,7 @@ namespace POS.Module_Delivery_Center
 
         private void SaveData()
         {
+            this.str = null;
             foreach (DataGridViewRow row in data_products_price.Rows)
             {
                 // Only the Points column (index 3) is saved; a row whose points text is empty is
@@ -85,7 +86,7 @@ namespace POS.Module_Delivery_Center
                 }
             }
             // The message is shown only when at least one update ran and returned non-null; with
-            // no qualifying rows str stays as it was.
+            // no qualifying rows str stays null.
             if (this.str != null)
             {
                 Messages alert = new Messages();

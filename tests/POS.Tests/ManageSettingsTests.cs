@@ -283,6 +283,9 @@ namespace POS.Tests
             grid.Rows[0].Cells[3].Value = "42";
             Save(points);
             Assert.Single(Ui.Query("SELECT 1 FROM customers WHERE customer_id = @p0 AND points = 42", id).Rows);
+            // A search that finds no customer saves nothing, and says nothing.
+            Ui.Find<TextBox>(points, "txt_customer_name").Text = "No Such " + phone;
+            Assert.Empty(Ui.Answer(() => Ui.Click(points, "b_save")));
 
             points = Press<Fr_Customers_Points>(setting, "naviBand4", "bm_customer_points");
             Ui.Find<TextBox>(points, "txt_customer_name").Text = phone;
