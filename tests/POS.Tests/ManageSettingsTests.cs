@@ -195,8 +195,8 @@ namespace POS.Tests
             // With no entry selected, a click, a double-click and the edit link open nothing.
             ListBox box = Ui.Find<ListBox>(list, "list_data");
             box.SelectedIndex = -1;
-            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            Ui.Raise(box, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Ui.Raise(box, "OnDoubleClick", EventArgs.Empty);
             Link(list, "link_edit");
             Assert.Empty(main.MdiChildren.OfType<Fr_Add_Area_Taxes>());
             var edit = Open<Fr_Add_Area_Taxes>(main, list, "link_edit", id);

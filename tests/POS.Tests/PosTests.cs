@@ -170,8 +170,7 @@ namespace POS.Tests
             Ui.Close(main);
         }
 
-        static void DoubleClick(Control control) =>
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        static void DoubleClick(Control control) => Ui.Raise(control, "OnDoubleClick", EventArgs.Empty);
 
         [Fact]
         public void MakeIsRecordedAndShownAgain()

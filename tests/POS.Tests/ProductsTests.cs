@@ -56,16 +56,10 @@ namespace POS.Tests
             return Application.OpenForms.OfType<T>().First(f => !before.Contains(f));
         }
 
-        static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-            Application.DoEvents();
-        }
-
         static void Link(Control root, string name)
         {
             LinkLabel link = Ui.Find<LinkLabel>(root, name);
-            Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
         }
 
         /// <summary>Enter as the message loop delivers it: key down through the dialog keys, then the character.</summary>
@@ -117,7 +111,7 @@ namespace POS.Tests
             Fr_Menu_List1 list = Tab<Fr_Menu_List1>(main);
             ListBox data = Ui.Find<ListBox>(list, "list_data");
             data.SelectedValue = int.Parse(id);
-            Fr_Add_Menu edit = Opens<Fr_Add_Menu>(() => Raise(data, "OnDoubleClick", EventArgs.Empty));
+            Fr_Add_Menu edit = Opens<Fr_Add_Menu>(() => Ui.Raise(data, "OnDoubleClick", EventArgs.Empty));
             Assert.Equal(name, Ui.Find<TextBox>(edit, "txt_name").Text);
             Ui.Find<CheckBox>(edit, "check_d").Checked = true;
             Assert.Contains(Ui.Answer(() => Ui.Click(edit, "b_save")), t => t.Contains("The Menu  Updated"));
@@ -126,7 +120,7 @@ namespace POS.Tests
             string product = Product(id, Uniq("Tea"), "");
             Sale(product);
             data.SelectedValue = int.Parse(other);
-            Raise(data, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Ui.Raise(data, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             data.SelectedValue = int.Parse(id); // chosen with the arrow keys after the click
             Assert.Contains(Ui.Answer(() => Link(list, "liink_delete")), t => t.Contains("Can Not Deleted"));
             Assert.NotNull(Cell("SELECT Menu_id FROM menus WHERE Menu_id = @p0", id));
@@ -201,7 +195,7 @@ namespace POS.Tests
             Press(main, "bm_products");
             TreeView tree = Ui.Find<TreeView>(Tab<Fr_Products>(main), "list_products");
             tree.SelectedNode = Node(tree, id);
-            F_AddProduct edit = Opens<F_AddProduct>(() => Raise(tree, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+            F_AddProduct edit = Opens<F_AddProduct>(() => Ui.Raise(tree, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
             Assert.Equal(name, Ui.Find<TextBox>(edit, "txt_product_name").Text);
             Assert.Equal(2, Ui.Find<DataGridView>(edit, "data_g_portion").Rows.Count);
             Ui.Find<TextBox>(edit, "txt_price").Text = "22";
@@ -325,8 +319,8 @@ namespace POS.Tests
             Ui.Query("DELETE FROM products_timers");
             MDIParent main = Products("bm_product_timers");
             ListBox empty = Ui.Find<ListBox>(Tab<Fr_Product_Timers>(main), "list_product_timers");
-            Raise(empty, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            Raise(empty, "OnDoubleClick", EventArgs.Empty);
+            Ui.Raise(empty, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Ui.Raise(empty, "OnDoubleClick", EventArgs.Empty);
             Fr_AddProductTimers add = Opens<Fr_AddProductTimers>(() => Link(Tab<Fr_Product_Timers>(main), "link_add_product_timer"));
             Ui.Find<ComboBox>(add, "comb_products").SelectedValue = int.Parse(product);
             Ui.Find<TextBox>(add, "txt_price").Text = "30";

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Guifreaks.NavigationBar;
 using Microsoft.Reporting.WinForms;
@@ -95,7 +94,7 @@ namespace POS.Tests
         static void Type(ComboBox combo, string text)
         {
             TextBox box = Ui.Find<TextBox>(combo, "textbox_ctrl");
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs(text[0]) });
+            Ui.Raise(box, "OnKeyPress", new KeyPressEventArgs(text[0]));
             box.Text = text;
         }
 

@@ -64,6 +64,13 @@ namespace POS.Tests
             return tabs.SelectedTab.Controls.OfType<T>().Single();
         }
 
+        /// <summary>Calls the control's protected On... method as the user's input does, e.g. OnMouseClick.</summary>
+        public static void Raise(Control c, string method, EventArgs e)
+        {
+            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            Application.DoEvents();
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control found = root.Controls.Find(name, true).FirstOrDefault();
