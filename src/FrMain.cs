@@ -37,11 +37,11 @@ namespace POS
 
         }
 
-        public FrMain(MDIParent m1_)
+        public FrMain(MDIParent mdiParent)
         {
             InitializeComponent();
 
-            this.mdiParent = m1_;
+            this.mdiParent = mdiParent;
         }
 
         /// <summary>
