@@ -117,8 +117,8 @@ namespace POS
                         Bitmap buttonimage = (Bitmap)app.GetObject(dt.Rows[index]["icon"].ToString());
                         // The copy gives each button its own bitmap, separate from the resource
                         // object.
-                        Bitmap copy = new Bitmap((Image)buttonimage);
-                        newbutton.Image = (Image)copy;
+                        Bitmap copy = new Bitmap(buttonimage);
+                        newbutton.Image = copy;
 
 
                         // add configuration to buttons

@@ -89,7 +89,7 @@ namespace POS.App_Code
             // Note the parameter order is height, then width. The image is stretched to exactly
             // that size, without keeping the aspect ratio.
             Bitmap new_image = new Bitmap(new_width, new_height);
-            Graphics g = Graphics.FromImage((System.Drawing.Image)new_image);
+            Graphics g = Graphics.FromImage(new_image);
             g.InterpolationMode = InterpolationMode.High;
             g.DrawImage(image, 0, 0, new_width, new_height);
             g.Dispose();
