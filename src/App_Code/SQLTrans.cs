@@ -71,8 +71,8 @@ namespace POS.App_Code
          // opens and closes it itself when it is closed.
          OSQLCommand.CommandTimeout = 3000;
 
-         SqlDataAdapter obj = new SqlDataAdapter(OSQLCommand);
-         obj.Fill(objTable);
+         SqlDataAdapter adapter = new SqlDataAdapter(OSQLCommand);
+         adapter.Fill(objTable);
          return objTable;
 
      }
@@ -98,8 +98,8 @@ namespace POS.App_Code
          OSQLCommand.CommandType = System.Data.CommandType.Text;
          OSQLCommand.Transaction = mytrans;
 
-         SqlDataAdapter obj = new SqlDataAdapter(OSQLCommand);
-         obj.Fill(objTable);
+         SqlDataAdapter adapter = new SqlDataAdapter(OSQLCommand);
+         adapter.Fill(objTable);
          return objTable;
 
      }
