@@ -64,13 +64,13 @@ namespace POS.App_Code
             }
             myDataReader.Close();
             // If no row comes back, CDate stays empty and Convert.ToDateTime throws.
-            DateTime dt1 = Convert.ToDateTime(CDate);
+            DateTime serverDate = Convert.ToDateTime(CDate);
 
             // Output is in the form day-month-year with 24-hour time, matching the DATEFORMAT dmy
             // used by the insert procedures.
-            string dt = string.Format("{0:dd-MM-yyyy HH:mm:ss}", dt1);
+            string date = string.Format("{0:dd-MM-yyyy HH:mm:ss}", serverDate);
 
-            return dt;
+            return date;
         }
 
         private static String GetID(string Table, string Column, short SiteID, SqlConnection Con)
