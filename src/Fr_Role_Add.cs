@@ -170,9 +170,9 @@ namespace POS
             string exp = "sp_Roles_insert '"+ SqlText(txtrole.Text) +"',"+ flag ??"";
 
             // The long returned here is passed on as the role key for the module rows.
-            long query = SQLDL_.ExecSQL(exp, dbcon);
+            long roleId = SQLDL_.ExecSQL(exp, dbcon);
 
-            SaveDataRoles(query);
+            SaveDataRoles(roleId);
 
 
           
