@@ -47,7 +47,7 @@ namespace POS
             // Throws OverflowException when more than 32767 rows come back; zero rows leaves the
             // panel with no buttons.
             System.Int16 i = System.Convert.ToInt16(dt.Rows.Count);
-            Point[] strName = new Point[i];
+            Point[] locations = new Point[i];
             string strVal = "";
             int j = 0;
             Button[] btn = new Button[i];
@@ -70,11 +70,11 @@ namespace POS
                 btn[j].TextAlign = ContentAlignment.MiddleCenter;
 
                 btn[j].Click += new System.EventHandler(Mymethod);
-                strName[j] = new Point();
-                strName[j].X = j * 83 + 0;
-                strName[j].Y = 0;
-                strVal += strName.ToString() + "\n";
-                btn[j].PointToClient(strName[j]);
+                locations[j] = new Point();
+                locations[j].X = j * 83 + 0;
+                locations[j].Y = 0;
+                strVal += locations.ToString() + "\n";
+                btn[j].PointToClient(locations[j]);
                 btn[j].Show();
                 j++;
             }
