@@ -76,10 +76,10 @@ namespace POS
                 // Each entry shows the name on one line and both dates on the next, and carries
                 // the serial as the value used to end a period.
                 string str = dr["string1"].ToString() + ". \r\n" + dr["date1"].ToString() + "   " + dr["date2"].ToString();
-                Item Item1 = new Item();
-                Item1.strText = str;
-                Item1.strValue = dr["serial"].ToString();
-                list_work.Items.Add(Item1);
+                Item item = new Item();
+                item.strText = str;
+                item.strValue = dr["serial"].ToString();
+                list_work.Items.Add(item);
               
       
             }
