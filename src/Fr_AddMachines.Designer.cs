@@ -17,22 +17,22 @@ namespace POS
 
         private void InitializeComponent()
         {
-            this.txt_machine_nam = new System.Windows.Forms.TextBox();
+            this.txt_machine_id = new System.Windows.Forms.TextBox();
             this.lbd = new System.Windows.Forms.Label();
             this.b_save = new System.Windows.Forms.Button();
-            this.txt_machine_nam2 = new System.Windows.Forms.TextBox();
+            this.txt_machine_name = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // txt_machine_nam
+            // txt_machine_id
             // 
-            this.txt_machine_nam.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.txt_machine_nam.Location = new System.Drawing.Point(16, 87);
-            this.txt_machine_nam.Multiline = true;
-            this.txt_machine_nam.Name = "txt_machine_nam";
-            this.txt_machine_nam.Size = new System.Drawing.Size(271, 29);
-            this.txt_machine_nam.TabIndex = 31;
-            this.txt_machine_nam.TextChanged += new System.EventHandler(this.txt_machine_nam_TextChanged);
+            this.txt_machine_id.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.txt_machine_id.Location = new System.Drawing.Point(16, 87);
+            this.txt_machine_id.Multiline = true;
+            this.txt_machine_id.Name = "txt_machine_id";
+            this.txt_machine_id.Size = new System.Drawing.Size(271, 29);
+            this.txt_machine_id.TabIndex = 31;
+            this.txt_machine_id.TextChanged += new System.EventHandler(this.txt_machine_id_TextChanged);
             // 
             // lbd
             // 
@@ -59,14 +59,14 @@ namespace POS
             this.b_save.UseVisualStyleBackColor = false;
             this.b_save.Click += new System.EventHandler(this.b_save_Click);
             // 
-            // txt_machine_nam2
+            // txt_machine_name
             // 
-            this.txt_machine_nam2.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.txt_machine_nam2.Location = new System.Drawing.Point(16, 34);
-            this.txt_machine_nam2.Multiline = true;
-            this.txt_machine_nam2.Name = "txt_machine_nam2";
-            this.txt_machine_nam2.Size = new System.Drawing.Size(271, 29);
-            this.txt_machine_nam2.TabIndex = 36;
+            this.txt_machine_name.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.txt_machine_name.Location = new System.Drawing.Point(16, 34);
+            this.txt_machine_name.Multiline = true;
+            this.txt_machine_name.Name = "txt_machine_name";
+            this.txt_machine_name.Size = new System.Drawing.Size(271, 29);
+            this.txt_machine_name.TabIndex = 36;
             // 
             // label1
             // 
@@ -83,9 +83,9 @@ namespace POS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(824, 504);
-            this.Controls.Add(this.txt_machine_nam2);
+            this.Controls.Add(this.txt_machine_name);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.txt_machine_nam);
+            this.Controls.Add(this.txt_machine_id);
             this.Controls.Add(this.lbd);
             this.Controls.Add(this.b_save);
             this.Name = "Fr_AddMachines";
@@ -99,10 +99,10 @@ namespace POS
 
         #endregion
 
-        private System.Windows.Forms.TextBox txt_machine_nam;
+        private System.Windows.Forms.TextBox txt_machine_id;
         private System.Windows.Forms.Label lbd;
         private System.Windows.Forms.Button b_save;
-        private System.Windows.Forms.TextBox txt_machine_nam2;
+        private System.Windows.Forms.TextBox txt_machine_name;
         private System.Windows.Forms.Label label1;
     }
 }

@@ -26,9 +26,9 @@ namespace POS
         /// <summary>
         /// Save stays disabled while the machine ID box is empty; the name box is not checked.
         /// </summary>
-        private void txt_machine_nam_TextChanged(object sender, EventArgs e)
+        private void txt_machine_id_TextChanged(object sender, EventArgs e)
         {
-            if (txt_machine_nam.Text == "")
+            if (txt_machine_id.Text == "")
             {
                 b_save.Enabled = false;
             }
@@ -73,10 +73,9 @@ namespace POS
             // If several rows come back, the last one's values stay in the boxes.
             foreach (DataRow d in dt.Rows)
             {
-                // string1 fills the name box and string2 the ID box, the reverse of what the box
-                // names suggest.
-                txt_machine_nam2.Text = d["string1"].ToString();
-                txt_machine_nam.Text = d["string2"].ToString();
+                // string1 fills the name box and string2 the ID box.
+                txt_machine_name.Text = d["string1"].ToString();
+                txt_machine_id.Text = d["string2"].ToString();
             }
         }
 
@@ -84,7 +83,7 @@ namespace POS
         {
             string date_Field = System.DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
             // Parameters go name first, then ID, matching the box order on screen.
-            string sqlTxt = "sp_machines_insert '" + txt_machine_nam2.Text.Replace("'", "''") + "','" + txt_machine_nam.Text.Replace("'", "''") + "' ";
+            string sqlTxt = "sp_machines_insert '" + txt_machine_name.Text.Replace("'", "''") + "','" + txt_machine_id.Text.Replace("'", "''") + "' ";
             SQLDL_.ExecSQL(sqlTxt, dbcon);
 
             Messages msg = new Messages();
@@ -103,7 +102,7 @@ namespace POS
             string date_Field = System.DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
             // The update keeps the key in indexvalue, so changing the ID box renames the machine
             // rather than adding one.
-            string sqlTxt = "sp_Machines_Update  '" + indexvalue.Replace("'", "''") + "','" + txt_machine_nam2.Text.Replace("'", "''") + "','" + txt_machine_nam.Text.Replace("'", "''") + "' ";
+            string sqlTxt = "sp_Machines_Update  '" + indexvalue.Replace("'", "''") + "','" + txt_machine_name.Text.Replace("'", "''") + "','" + txt_machine_id.Text.Replace("'", "''") + "' ";
             SQLDL_.ExecSQL(sqlTxt, dbcon);
 
             Messages msg = new Messages();

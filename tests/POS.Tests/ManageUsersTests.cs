@@ -249,14 +249,14 @@ namespace POS.Tests
             Fr_Setting fs = Manage(out MDIParent main);
             string code = "M" + Tag;
             Fr_AddMachines add = Pick<Fr_AddMachines>(main, Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), "link_add");
-            Ui.Find<TextBox>(add, "txt_machine_nam2").Text = "Till " + Tag;
-            Ui.Find<TextBox>(add, "txt_machine_nam").Text = code;
+            Ui.Find<TextBox>(add, "txt_machine_name").Text = "Till " + Tag;
+            Ui.Find<TextBox>(add, "txt_machine_id").Text = code;
             Save(add);
             int id = Convert.ToInt32(Cell("select Machine_id from machines where string2 = @p0", code));
 
             Fr_AddMachines edit = Pick<Fr_AddMachines>(main, Screen<Fr_Machine>(fs, "naviBand1", "b_machines"), "link_edit", id);
-            Assert.Equal("Till " + Tag, Ui.Find<TextBox>(edit, "txt_machine_nam2").Text);
-            Ui.Find<TextBox>(edit, "txt_machine_nam2").Text = "Front " + Tag;
+            Assert.Equal("Till " + Tag, Ui.Find<TextBox>(edit, "txt_machine_name").Text);
+            Ui.Find<TextBox>(edit, "txt_machine_name").Text = "Front " + Tag;
             Save(edit);
             Assert.Equal("Front " + Tag, Cell("select string1 from machines where Machine_id = @p0", id));
 
