@@ -1,6 +1,6 @@
 DELIMITER //
 
--- Menus (the Menu_id 0 / '-999' of a select means all; sp_Menus_Select is in D_pos.sql)
+-- Menus (the Menu_id 0 / '-999' of a select means all; sp_Menus_Select is in pos.sql)
 
 CREATE OR REPLACE PROCEDURE sp_Menus_Insert(p_Menu_Name VARCHAR(100), p_note TEXT, p_Status VARCHAR(20), p_Flag VARCHAR(20))
 BEGIN

@@ -1,7 +1,7 @@
 DELIMITER //
 
 -- Customers (type C), drivers (type E) and employees (type S) share the customers table
--- (find by phone: F_settings.sql; update and the order's customer: D_pos2.sql).
+-- (find by phone: settings.sql; update and the order's customer: pos_customer.sql).
 
 CREATE OR REPLACE PROCEDURE sp_GetCustomers_Select(p_customer_id VARCHAR(20), p_name VARCHAR(150), p_type VARCHAR(5))
 BEGIN
