@@ -23,8 +23,8 @@ namespace xDialog
 
             var picture = new PictureBox { Location = new Point(12, 12), Size = new Size(32, 32), SizeMode = PictureBoxSizeMode.StretchImage };
             picture.Image = SystemIcons.Information.ToBitmap();
-            var text = TextRenderer.MeasureText(message, Font, new Size(360, 0), TextFormatFlags.WordBreak);
-            var label = new Label { Text = message, Location = new Point(56, 12), Size = new Size(text.Width + 4, text.Height + 4) };
+            var textSize = TextRenderer.MeasureText(message, Font, new Size(360, 0), TextFormatFlags.WordBreak);
+            var label = new Label { Text = message, Location = new Point(56, 12), Size = new Size(textSize.Width + 4, textSize.Height + 4) };
 
             int width = Math.Max(label.Right + 12, 220);
             int top = Math.Max(label.Bottom, picture.Bottom) + 12;
