@@ -171,7 +171,7 @@ namespace POS.Tests
             Ui.Close(main);
         }
 
-        /// <summary>The whole round: role, user, machine and branch, then a login with the new PIN.</summary>
+        /// <summary>The whole round: role, user, machine and branch, then a login with the new PIN.</summary>
         [Fact]
         public void NewUserGetsMachineAndBranchAndLogsInWithThem()
         {
