@@ -23,9 +23,9 @@ namespace POS.Modulation_Classes
         {
             string str = "Exec sp_Setting_SelectByID " + 1 ;
             DataSet ds = SQLDL_.db_Select_ds_Exc_Query(str);
-            string s1 = ds.Tables[0].Rows[0]["str13"].ToString();
-            string[] s2 = s1.Split(',');
-            return s2;
+            string orderTypes = ds.Tables[0].Rows[0]["str13"].ToString();
+            string[] names = orderTypes.Split(',');
+            return names;
         }
 
         public DataSet Modules_Select_All()
