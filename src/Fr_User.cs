@@ -74,18 +74,18 @@ namespace POS
         private void link_machine_user_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (list_data.SelectedValue == null) return;
-            POS.Module_Users.Fr_User_Machine oForm1 = new POS.Module_Users.Fr_User_Machine();
-            oForm1.indexvaluep = list_data.SelectedValue.ToString();
-           Global.Form_Execute(this, oForm1);
+            POS.Module_Users.Fr_User_Machine oForm = new POS.Module_Users.Fr_User_Machine();
+            oForm.indexvaluep = list_data.SelectedValue.ToString();
+           Global.Form_Execute(this, oForm);
 
         }
 
         private void link_add_userDepart_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (list_data.SelectedValue == null) return;
-            POS.Module_Users.User_Site oForm2 = new POS.Module_Users.User_Site();
-            oForm2.indexvaluep = list_data.SelectedValue.ToString();
-            Global.Form_Execute(this, oForm2);
+            POS.Module_Users.User_Site oForm = new POS.Module_Users.User_Site();
+            oForm.indexvaluep = list_data.SelectedValue.ToString();
+            Global.Form_Execute(this, oForm);
 
         }
 
