@@ -87,7 +87,7 @@ namespace POS
             // was refused.
             if ( dt.Rows.Count > 0)
             {
-                DialogResult Result2 = xDialog.MsgBox.Show("You Can't Save The Data !.", "Info", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info, xDialog.MsgBox.AnimateStyle.FadeIn);
+                DialogResult result = xDialog.MsgBox.Show("You Can't Save The Data !.", "Info", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info, xDialog.MsgBox.AnimateStyle.FadeIn);
                
             }
             else
@@ -123,7 +123,7 @@ namespace POS
             dt = SQLDL_.ExecSQLFillTable(exp, dbcon);
             if (dt.Rows.Count > 0)
             {
-                DialogResult Result2 = xDialog.MsgBox.Show("You Can't Save The Data !.", "Info", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info, xDialog.MsgBox.AnimateStyle.FadeIn);
+                DialogResult result = xDialog.MsgBox.Show("You Can't Save The Data !.", "Info", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info, xDialog.MsgBox.AnimateStyle.FadeIn);
 
             }
             else
