@@ -178,11 +178,11 @@ namespace POS.Module_Users
             }
                     // The confirmation is shown after the loop. If ExecSQL throws part-way, rows
                     // already sent stay updated.
-                    Messages Mlibrary_ = new Messages();
-                    Mlibrary_.lbmessage.Text = "The Functions Role Updated . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
-                    Mlibrary_.flag = 1;
-                    Mlibrary_.ShowDialog();
-                    DialogResult Adialogresult = Mlibrary_.DialogResult;
+                    Messages messageForm = new Messages();
+                    messageForm.lbmessage.Text = "The Functions Role Updated . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
+                    messageForm.flag = 1;
+                    messageForm.ShowDialog();
+                    DialogResult Adialogresult = messageForm.DialogResult;
                     if (Adialogresult == DialogResult.OK)
                     {
 

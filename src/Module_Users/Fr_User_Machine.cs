@@ -96,12 +96,12 @@ namespace POS.Module_Users
             // only when it is not null.
             if (str != null)
             {
-                Messages Mlibrary_ = new Messages();
-                Mlibrary_.lbmessage.Text = "The User Machines  Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
-                Mlibrary_.flag = 1;
-                Mlibrary_.ShowDialog();
-                DialogResult Adialogresult = Mlibrary_.DialogResult;
-                Mlibrary_.Dispose();
+                Messages messageForm = new Messages();
+                messageForm.lbmessage.Text = "The User Machines  Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
+                messageForm.flag = 1;
+                messageForm.ShowDialog();
+                DialogResult Adialogresult = messageForm.DialogResult;
+                messageForm.Dispose();
                 if (Adialogresult == DialogResult.OK)
                 {
 

@@ -96,11 +96,11 @@ namespace POS.Module_Users
             // a save made earlier.
             if (str != null)
             {
-                Messages Mlibrary_ = new Messages();
-                Mlibrary_.lbmessage.Text = "The User Branche Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
-                Mlibrary_.flag = 1;
-                Mlibrary_.ShowDialog();
-                DialogResult Adialogresult = Mlibrary_.DialogResult;
+                Messages messageForm = new Messages();
+                messageForm.lbmessage.Text = "The User Branche Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
+                messageForm.flag = 1;
+                messageForm.ShowDialog();
+                DialogResult Adialogresult = messageForm.DialogResult;
                 if (Adialogresult == DialogResult.OK)
                 {
 
