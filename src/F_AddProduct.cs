@@ -102,11 +102,11 @@ namespace POS
             data_g_portion.Rows.Add();
             data_g_portion.BackgroundColor = Color.White;
             data_g_portion.Height = dgvHeight();
-            DataGridViewTextBoxCell cell2 = (DataGridViewTextBoxCell)data_g_portion.Rows[count].Cells[2];
-            cell2.Value = "0";
+            DataGridViewTextBoxCell multiplierCell = (DataGridViewTextBoxCell)data_g_portion.Rows[count].Cells[2];
+            multiplierCell.Value = "0";
 
-            DataGridViewTextBoxCell cell1 = (DataGridViewTextBoxCell)data_g_portion.Rows[count].Cells[0];
-            cell1.Value = "0";
+            DataGridViewTextBoxCell idCell = (DataGridViewTextBoxCell)data_g_portion.Rows[count].Cells[0];
+            idCell.Value = "0";
 
         }
 
@@ -125,9 +125,9 @@ namespace POS
 
             foreach (DataGridViewRow r in data_g_portion.SelectedRows)
             {
-                int count1 = GetTransByPortions(r.Cells[0].Value.ToString()).Tables[0].Rows.Count;
+                int transCount = GetTransByPortions(r.Cells[0].Value.ToString()).Tables[0].Rows.Count;
 
-                if (count1 > 0)
+                if (transCount > 0)
                 {
                     msg.lbmessage.Text = "The Portion  Can Not Deleted . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
                     msg.flag = 1;
@@ -221,10 +221,10 @@ namespace POS
                     {
                         querynew = "exec sp_GetProducts_Select '" + (com_group_code.SelectedValue.ToString()) + "','" + _newProduct_id + "'";
                         DataSet ds_Get_Products = SQLDL_.db_Select_ds_Exc_Query(querynew);
-                        foreach (DataRow r3 in ds_Get_Products.Tables[0].Rows)
+                        foreach (DataRow productRow in ds_Get_Products.Tables[0].Rows)
                         {
 
-                            querynew = "exec sp_Portions_insert '" + r3["Product_id"].ToString() + "','" + EscapeSql(r.Cells[1].Value.ToString()) + "','" + EscapeSql(r.Cells[2].Value.ToString()) + "','" + EscapeSql(r.Cells[3].Value.ToString()) + "' ";
+                            querynew = "exec sp_Portions_insert '" + productRow["Product_id"].ToString() + "','" + EscapeSql(r.Cells[1].Value.ToString()) + "','" + EscapeSql(r.Cells[2].Value.ToString()) + "','" + EscapeSql(r.Cells[3].Value.ToString()) + "' ";
                             _newportion_id = SQLDL_.db_Execute_exc_Query(querynew);
                         }
                     }
@@ -264,7 +264,7 @@ namespace POS
             string tag = "0";
             string Bar_Code = txt_bar_code.Text;
 
-            string _newProduct_id;
+            string _updateResult;
             string querynew;
             string _newportion_id;
 
@@ -282,7 +282,7 @@ namespace POS
             {
 
                 querynew = "exec sp_Product_Update  '" + EscapeSql(indexvaluep) + "','" + EscapeSql(Product_Name) + "'," + com_group_code.SelectedValue.ToString() + "," + tag + ",'" + EscapeSql(Bar_Code) + "'";
-                _newProduct_id = SQLDL_.db_Execute_exc_Query(querynew);
+                _updateResult = SQLDL_.db_Execute_exc_Query(querynew);
 
                 string querynewprice = "exec sp_Product_Price_Update '" + EscapeSql(indexvaluep.ToString()) + "','" + EscapeSql(txt_price.Text.ToString()) + "' ";
                 SQLDL_.db_Execute_exc_Query(querynewprice);
@@ -308,7 +308,7 @@ namespace POS
                     }
                 }
 
-                if (_newProduct_id != null)
+                if (_updateResult != null)
                 {
                     Messages msg = new Messages();
 
@@ -322,8 +322,8 @@ namespace POS
         private void DeleteData(string portion_id)
         {
 
-            string queryInsertProd = "exec sp_Portions_Delete  '" + EscapeSql(portion_id) + "'";
-            string _newrow = SQLDL_.db_Execute_Query(queryInsertProd);
+            string queryDeletePortion = "exec sp_Portions_Delete  '" + EscapeSql(portion_id) + "'";
+            string _rowsAffected = SQLDL_.db_Execute_Query(queryDeletePortion);
         }
 
         private void GetProducts()
