@@ -163,12 +163,12 @@ namespace POS
 
                 // The product row is deleted first and its portions second. Both use the id from
                 // the last selected node.
-                string sqldeleteCategory = "exec sp_Product_delete" + " " + "'" + indexvalue.Replace("'", "''") + "'" + "";
+                string sqldeleteProduct = "exec sp_Product_delete" + " " + "'" + indexvalue.Replace("'", "''") + "'" + "";
                 //excute sql command and take roe number aff
-                String iRowsAffectedC = SQLDL_.db_Execute_exc_Query(sqldeleteCategory);
+                String iRowsAffectedProduct = SQLDL_.db_Execute_exc_Query(sqldeleteProduct);
                 //Delete From Portions 
                 string sql_delete_Portions = "exec sp_Portions_DeleteByProdcut" + " " + "'" + indexvalue.Replace("'", "''") + "'" + "";
-                String QryYdel_Portions = SQLDL_.db_Execute_Query(sql_delete_Portions);
+                String iRowsAffectedPortions = SQLDL_.db_Execute_Query(sql_delete_Portions);
 
                 // Clear must come before PopulateTree, since that method always adds a new root.
                 // ExpandAll shows the refreshed tree fully opened.
@@ -312,9 +312,9 @@ namespace POS
 
                 System.Resources.ResourceManager manager = POS.Properties.Resources.ResourceManager;
                 // Reads the "logo_label" bitmap from the project resources on every page.
-                System.Drawing.Bitmap resources = (System.Drawing.Bitmap)manager.GetObject("logo_label");
-                graphcs.DrawImage(resources, 5, 5);
-                resources.Dispose();
+                System.Drawing.Bitmap logo = (System.Drawing.Bitmap)manager.GetObject("logo_label");
+                graphcs.DrawImage(logo, 5, 5);
+                logo.Dispose();
 
                 //10.Draw Product name
                 graphcs.DrawString(product.ToString(), font, Brushes.Black, 40, 30);
