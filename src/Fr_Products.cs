@@ -353,7 +353,7 @@ namespace POS
         private void txt_product_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter searches; marking it handled keeps the key from reaching the text box.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 link_search_LinkClicked(sender, null);
