@@ -167,8 +167,7 @@ namespace POS
         public DataSet Products_SelectByBarCode(int MenuID, string Product_Id, string BarCode)
         {
             string query = "Exec sp_Products_SelectByBarCode '" + MenuID + "', '" + EscapeSql(Product_Id) + "', '" + EscapeSql(BarCode) + "' ";
-            DataSet ds = SQLDL_.db_Select_ds_Exc_Query(query);
-            return ds;
+            return SQLDL_.db_Select_ds_Exc_Query(query);
         }
 
         private void SaveData()
@@ -383,15 +382,13 @@ namespace POS
         {
 
             string query = "Exec sp_GetPortions_SelectByID  '" + EscapeSql(portion_id) + "'";
-            DataSet ds_portions = SQLDL_.db_Select_ds_Exc_Query(query);
-            return ds_portions;
+            return SQLDL_.db_Select_ds_Exc_Query(query);
         }
 
         private DataSet GetTransByPortions(string portion_id)
         {
             string query = "Exec sp_Portions_CheckByTrans_ref '-999', '" + EscapeSql(portion_id) + "'";
-            DataSet ds_transbyportion = SQLDL_.db_Select_ds_Exc_Query(query);
-            return ds_transbyportion;
+            return SQLDL_.db_Select_ds_Exc_Query(query);
         }
 
         protected override void Dispose(bool disposing)

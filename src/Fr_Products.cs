@@ -59,9 +59,8 @@ namespace POS
                 (RotateFlipType)Enum.Parse(
                                     typeof(
                                      System.Drawing.RotateFlipType), "rotatenoneflipnone", true);
-            Image img = b.Encode(type, txtData.Trim(), Color.Black,
+            return b.Encode(type, txtData.Trim(), Color.Black,
                                  Color.White, width, height);
-            return img;
 
 
         }
@@ -134,8 +133,7 @@ namespace POS
         private DataSet GetTransByProduct(string product_id)
         {
             string sql = "Exec sp_Trans_ref_SelectByProduct_ID " + " " + "'" + product_id.Replace("'", "''") + "'";
-            DataSet Ds = SQLDL_.db_Select_ds_Exc_Query(sql);
-            return Ds;
+            return SQLDL_.db_Select_ds_Exc_Query(sql);
         }
 
         /// <summary>
@@ -249,8 +247,7 @@ namespace POS
             // with a product id.
             string sql = "Exec sp_Products_Select " + "'" + MenuID + "'" + ", " + "'" + Product_ID.Replace("'", "''") + "'" + "" + "  ";
 
-            DataSet Ds = SQLDL_.db_Select_ds_Exc_Query(sql);
-            return Ds;
+            return SQLDL_.db_Select_ds_Exc_Query(sql);
         }
 
         private void link_barcode_print_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -65,8 +65,7 @@ namespace POS.Module_Products
         private DataSet GetTransByGroup(string group_id)
         {
             string str = @"Exec sp_Trans_ref_SelectByGroup_ID  '" + group_id + "'";
-            DataSet ds = SQLDL_.db_Select_ds_Exc_Query(str);
-            return ds;
+            return SQLDL_.db_Select_ds_Exc_Query(str);
 
         }
 
