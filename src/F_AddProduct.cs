@@ -138,9 +138,8 @@ namespace POS
                 msg.lbmessage.Text = "Are you Sure to Delete The Portion . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
                 msg.flag = 1;
                 msg.ShowDialog();
-                DialogResult result = msg.DialogResult;
 
-                if (result == DialogResult.OK)
+                if (msg.DialogResult == DialogResult.OK)
                 {
                     DeleteData(r.Cells[0].Value.ToString());
                     data_g_portion.Rows.RemoveAt(r.Index);

@@ -98,9 +98,7 @@ namespace POS
                 messageForm.flag = 1;
                 messageForm.ShowDialog();
 
-                DialogResult messegeResault = messageForm.DialogResult;
-
-                if (messegeResault == DialogResult.OK)
+                if (messageForm.DialogResult == DialogResult.OK)
                 {
                   
                 }

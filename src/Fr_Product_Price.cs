@@ -49,8 +49,7 @@ namespace POS
                 frm.lbmessage.Text = "The Product Prices Updates . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
                 frm.flag = 1;
                 frm.ShowDialog();
-                DialogResult r = frm.DialogResult;
-                if (r == DialogResult.OK)
+                if (frm.DialogResult == DialogResult.OK)
                 {
 
                 }
