@@ -79,7 +79,7 @@ namespace POS
         /// </summary>
         void SaveData()
         {
-            string query, sss, exc;
+            string result, exc;
             string Date = System.DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
             // The argument order is product, type, price, min time, start time, rounding. Start
             // time comes before rounding even though the form shows it last.
@@ -88,10 +88,10 @@ namespace POS
                         SqlText(txt_price.Text) + "','" + SqlText(txt_minTime.Text) + "','" + SqlText(txt_start_time.Text) + "','" + SqlText(txt_timeRound.Text) +
                         "'";
 
-            query = SQLDL_.db_Execute_exc_Query(exc);
+            result = SQLDL_.db_Execute_exc_Query(exc);
 
             // The confirmation appears only when the execute call returns a non-null result.
-            if (query != null)
+            if (result != null)
             {
                 Messages messageForm = new Messages();
                 messageForm.lbmessage.Text = "The Product Timer Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
