@@ -61,31 +61,31 @@ namespace POS.Module_Products
         private void SaveData()
         {
 
-            int str_1 = 0;
+            int status = 0;
             if (check_d.Checked)
             {
-                str_1 = 1;
+                status = 1;
             }
             else
             {
-                str_1 = 0;
+                status = 0;
             }
 
-            int str_2 = 0;
+            int flag = 0;
             if (chk_flag.Checked)
             {
-                str_2 = 1; 
+                flag = 1; 
             }
             else
             {
-                str_2 =0; 
+                flag =0; 
             }
 
             string lastdate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
-            string query_add_0 = @"exec sp_Menus_Insert '" + txt_name.Text.Replace("'", "''") + "','" + rich_note.Text.ToString().Replace("'", "''") + "','" + str_1 + "','" + str_2 + "'  ";
-            string query_0 = SQLDL_.db_Execute_exc_Query(query_add_0);
-            if (query_0 != null)
+            string query = @"exec sp_Menus_Insert '" + txt_name.Text.Replace("'", "''") + "','" + rich_note.Text.ToString().Replace("'", "''") + "','" + status + "','" + flag + "'  ";
+            string result = SQLDL_.db_Execute_exc_Query(query);
+            if (result != null)
             {
                 Messages f = new Messages();
                 f.lbmessage.Text = "The Menu Saved . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
@@ -102,31 +102,31 @@ namespace POS.Module_Products
         private void UpdateData()
         {
 
-            int str_1 = 0;
+            int status = 0;
             if (check_d.Checked)
             {
-                str_1 = 1;
+                status = 1;
             }
             else
             {
-                str_1 = 0;
+                status = 0;
             }
 
-            int str_2 = 0;
+            int flag = 0;
             if (chk_flag.Checked)
             {
-                str_2 = 1;
+                flag = 1;
             }
             else
             {
-                str_2 = 0;
+                flag = 0;
             }
 
             string lastdate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
-            string query_add_0 = @"exec sp_Menus_Update  '" + indexvaluep + "','" + txt_name.Text.Replace("'", "''") + "','" + rich_note.Text.ToString().Replace("'", "''") + "','" + str_1 + "','" + str_2 + "'  ";
-            string query_0 = SQLDL_.db_Execute_exc_Query(query_add_0);
-            if (query_0 != null)
+            string query = @"exec sp_Menus_Update  '" + indexvaluep + "','" + txt_name.Text.Replace("'", "''") + "','" + rich_note.Text.ToString().Replace("'", "''") + "','" + status + "','" + flag + "'  ";
+            string result = SQLDL_.db_Execute_exc_Query(query);
+            if (result != null)
             {
                 Messages f = new Messages();
                 f.lbmessage.Text = "The Menu  Updated . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";
