@@ -37,7 +37,7 @@ namespace POS.Module_Products
         private void SaveData()
         {
 
-            string result_0 = null;
+            string result = null;
             bool failed = false;
             for (int i = 0; i < rich_data.Lines.Length; i++)
             {
@@ -45,10 +45,10 @@ namespace POS.Module_Products
                 string lastdate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
                 string query_add = "exec sp_Product_insert '" + rich_data.Lines[i].ToString().Trim().Replace("'", "''") + "'," + com_group_code.SelectedValue.ToString() + ", '0','0'";
-                result_0 = SQLDL_.db_Execute_exc_Query(query_add);
-                failed = failed || result_0 == null;
+                result = SQLDL_.db_Execute_exc_Query(query_add);
+                failed = failed || result == null;
             }
-                if (result_0 != null && !failed)
+                if (result != null && !failed)
                 {
                     Messages f = new Messages();
                     f.lbmessage.Text = "The Product Added . \r\nVisit Reports Section And  \r\nCreate Work Period \r\nReports";

@@ -89,11 +89,11 @@ namespace POS.Module_Products
                 return;
             }
 
-            string str_1 = "exec sp_Menus_Delete '" + indexvalue + "'";
-            string result_03 = SQLDL_.db_Execute_Query(str_1);
+            string queryMenu = "exec sp_Menus_Delete '" + indexvalue + "'";
+            string resultMenu = SQLDL_.db_Execute_Query(queryMenu);
 
-            string str = "exec sp_Products_DeleteByMenu '" + indexvalue + "'";
-            string result_0 = SQLDL_.db_Execute_Query(str);
+            string queryProducts = "exec sp_Products_DeleteByMenu '" + indexvalue + "'";
+            string resultProducts = SQLDL_.db_Execute_Query(queryProducts);
 
             GetData();
 
