@@ -37,8 +37,8 @@ namespace POS
                 {
                     // Cells[0].Tag carries the Product_id set in fillDataProduct. Single quotes
                     // are doubled so each value stays inside its SQL string literal.
-                    string str1 = "exec sp_Product_Price_Update '" + row.Cells[0].Tag.ToString().Replace("'", "''") + "','" + row.Cells[3].Value.ToString().Replace("'", "''") + "' ";
-                    str = SQLDL_.db_Execute_exc_Query(str1);
+                    string query = "exec sp_Product_Price_Update '" + row.Cells[0].Tag.ToString().Replace("'", "''") + "','" + row.Cells[3].Value.ToString().Replace("'", "''") + "' ";
+                    str = SQLDL_.db_Execute_exc_Query(query);
                 }
             }
             // str holds the result of the last update sent, and the message appears only when it
@@ -72,8 +72,8 @@ namespace POS
                 // An empty search box is sent as -999 rather than as an empty string.
                 filter = "-999";
             }
-            string str = " exec sp_Products_SelectByName 0,'" + filter.Replace("'", "''") + "'";
-            foreach (DataRow row in SQLDL_.db_Select_ds_Exc_Query(str).Tables[0].Rows)
+            string query = " exec sp_Products_SelectByName 0,'" + filter.Replace("'", "''") + "'";
+            foreach (DataRow row in SQLDL_.db_Select_ds_Exc_Query(query).Tables[0].Rows)
             {
                 DataGridViewRow prow = new DataGridViewRow();
                 DataGridViewCell cell = null;

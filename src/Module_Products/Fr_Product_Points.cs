@@ -61,9 +61,9 @@ namespace POS.Module_Products
             {
                 filter = "-999";
             }
-            string str_1 = " exec sp_Products_SelectByName 0,'" + filter.Replace("'", "''") + "'";
+            string query = " exec sp_Products_SelectByName 0,'" + filter.Replace("'", "''") + "'";
 
-            foreach (DataRow row in SQLDL_.db_Select_ds_Exc_Query(str_1).Tables[0].Rows)
+            foreach (DataRow row in SQLDL_.db_Select_ds_Exc_Query(query).Tables[0].Rows)
             {
                 DataGridViewRow dtrow = new DataGridViewRow();
 
