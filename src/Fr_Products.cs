@@ -59,9 +59,8 @@ namespace POS
                 (RotateFlipType)Enum.Parse(
                                     typeof(
                                      System.Drawing.RotateFlipType), "rotatenoneflipnone", true);
-            Image img = b.Encode(type, txtData.Trim(), Color.Black,
+            return b.Encode(type, txtData.Trim(), Color.Black,
                                  Color.White, width, height);
-            return img;
 
 
         }
@@ -134,8 +133,7 @@ namespace POS
         private DataSet GetTransByProduct(string product_id)
         {
             string sql = "Exec sp_Trans_ref_SelectByProduct_ID " + " " + "'" + product_id.Replace("'", "''") + "'";
-            DataSet Ds = SQLDL_.db_Select_ds_Exc_Query(sql);
-            return Ds;
+            return SQLDL_.db_Select_ds_Exc_Query(sql);
         }
 
         /// <summary>
@@ -163,12 +161,12 @@ namespace POS
 
                 // The product row is deleted first and its portions second. Both use the id from
                 // the last selected node.
-                string sqldeleteCategory = "exec sp_Product_delete" + " " + "'" + indexvalue.Replace("'", "''") + "'" + "";
+                string sqldeleteProduct = "exec sp_Product_delete" + " " + "'" + indexvalue.Replace("'", "''") + "'" + "";
                 //excute sql command and take roe number aff
-                String iRowsAffectedC = SQLDL_.db_Execute_exc_Query(sqldeleteCategory);
+                String iRowsAffectedProduct = SQLDL_.db_Execute_exc_Query(sqldeleteProduct);
                 //Delete From Portions 
                 string sql_delete_Portions = "exec sp_Portions_DeleteByProdcut" + " " + "'" + indexvalue.Replace("'", "''") + "'" + "";
-                String QryYdel_Portions = SQLDL_.db_Execute_Query(sql_delete_Portions);
+                String iRowsAffectedPortions = SQLDL_.db_Execute_Query(sql_delete_Portions);
 
                 // Clear must come before PopulateTree, since that method always adds a new root.
                 // ExpandAll shows the refreshed tree fully opened.
@@ -249,8 +247,7 @@ namespace POS
             // with a product id.
             string sql = "Exec sp_Products_Select " + "'" + MenuID + "'" + ", " + "'" + Product_ID.Replace("'", "''") + "'" + "" + "  ";
 
-            DataSet Ds = SQLDL_.db_Select_ds_Exc_Query(sql);
-            return Ds;
+            return SQLDL_.db_Select_ds_Exc_Query(sql);
         }
 
         private void link_barcode_print_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -312,9 +309,9 @@ namespace POS
 
                 System.Resources.ResourceManager manager = POS.Properties.Resources.ResourceManager;
                 // Reads the "logo_label" bitmap from the project resources on every page.
-                System.Drawing.Bitmap resources = (System.Drawing.Bitmap)manager.GetObject("logo_label");
-                graphcs.DrawImage(resources, 5, 5);
-                resources.Dispose();
+                System.Drawing.Bitmap logo = (System.Drawing.Bitmap)manager.GetObject("logo_label");
+                graphcs.DrawImage(logo, 5, 5);
+                logo.Dispose();
 
                 //10.Draw Product name
                 graphcs.DrawString(product.ToString(), font, Brushes.Black, 40, 30);
@@ -353,7 +350,7 @@ namespace POS
         private void txt_product_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter searches; marking it handled keeps the key from reaching the text box.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 e.Handled = true;
                 link_search_LinkClicked(sender, null);
