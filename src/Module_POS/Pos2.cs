@@ -117,7 +117,7 @@ namespace POS.Module_POS
         private Label lab_transaction;
         private Label lab5;
         private Button btn_package;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
 
         /// <summary>
         /// This constructor leaves mdiParent unset. Load reads the MdiParent property instead, so
@@ -197,31 +197,31 @@ namespace POS.Module_POS
                 this.lab_total.Text = row["total"].ToString();
                 this.lab_balance.Text = row["money2"].ToString();
                 DataGridViewRow dataGridViewRow = new DataGridViewRow();
-                DataGridViewTextBoxCell dataGridViewTextBoxCell = (DataGridViewTextBoxCell)null;
+                DataGridViewTextBoxCell dataGridViewTextBoxCell = null;
                 dataGridViewRow.Height = 30;
                 DataGridViewTextBoxCell gridViewTextBoxCell = new DataGridViewTextBoxCell();
-                gridViewTextBoxCell.Value = (object)"1";
+                gridViewTextBoxCell.Value = "1";
                 // Every cell of the row carries trans_serial in its Tag, so the line can be found
                 // from whichever cell is clicked.
-                gridViewTextBoxCell.Tag = (object)row["trans_serial"].ToString();
-                dataGridViewRow.Cells.Add((DataGridViewCell)gridViewTextBoxCell);
+                gridViewTextBoxCell.Tag = row["trans_serial"].ToString();
+                dataGridViewRow.Cells.Add(gridViewTextBoxCell);
                 dataGridViewTextBoxCell = new DataGridViewTextBoxCell();
                 string str = "";
                 // A positive cc4 appends the money2 amount as a discount note on a second line.
                 // For example, package "A" with money2 120 and cc4 1 shows "A  \r\nDis:120LE". A
                 // status of "1" appends "(Return)" after it.
                 if (Convert.ToInt16(row["cc4"]) > 0)
-                    str = "  \r\nDis:" + (object)Convert.ToDecimal(row["money2"]) + "LE";
+                    str = "  \r\nDis:" + Convert.ToDecimal(row["money2"]) + "LE";
                 string newValue = "";
                 if (row["status"].ToString() == "1")
                     newValue = "(Return)";
-                dataGridViewTextBoxCell.Value = (object)(row["package"].ToString() + str + newValue);
-                dataGridViewTextBoxCell.Tag = (object)row["trans_serial"].ToString();
-                dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell);
+                dataGridViewTextBoxCell.Value = row["package"].ToString() + str + newValue;
+                dataGridViewTextBoxCell.Tag = row["trans_serial"].ToString();
+                dataGridViewRow.Cells.Add(dataGridViewTextBoxCell);
                 DataGridViewTextBoxCell dataGridViewTextBoxCell2 = new DataGridViewTextBoxCell();
-                dataGridViewTextBoxCell2.Value = (object)Convert.ToDecimal(row["money2"]).ToString();
-                dataGridViewTextBoxCell2.Tag = (object)row["trans_serial"].ToString();
-                dataGridViewRow.Cells.Add((DataGridViewCell)dataGridViewTextBoxCell2);
+                dataGridViewTextBoxCell2.Value = Convert.ToDecimal(row["money2"]).ToString();
+                dataGridViewTextBoxCell2.Tag = row["trans_serial"].ToString();
+                dataGridViewRow.Cells.Add(dataGridViewTextBoxCell2);
                 this.data_Items_orders.Rows.Add(dataGridViewRow);
             }
             this.data_Items_orders.Focus();
@@ -660,10 +660,10 @@ namespace POS.Module_POS
             DataGridViewColumnCollection columns = this.data_Items_orders.Columns;
             DataGridViewColumn[] columns1 = new DataGridViewColumn[4]
             {
-         (DataGridViewColumn) this.Count,
-         (DataGridViewColumn) this.Item,
-         (DataGridViewColumn) this.Price,
-         (DataGridViewColumn) this.Price_Discount
+         this.Count,
+         this.Item,
+         this.Price,
+         this.Price_Discount
             };
             columns.AddRange(columns1);
             this.data_Items_orders.GridColor = SystemColors.ActiveCaptionText;
@@ -738,17 +738,17 @@ namespace POS.Module_POS
             this.lbtxttabel.TabIndex = 56;
             this.lbtxttabel.Text = ":العميل";
             this.flowLayoutPanel2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
-            this.flowLayoutPanel2.Controls.Add((Control)this.btn_insSelect);
-            this.flowLayoutPanel2.Controls.Add((Control)this.btn_package);
-            this.flowLayoutPanel2.Controls.Add((Control)this.btn_custSelect);
-            this.flowLayoutPanel2.Controls.Add((Control)this.bsub);
-            this.flowLayoutPanel2.Controls.Add((Control)this.bplus);
-            this.flowLayoutPanel2.Controls.Add((Control)this.bt_plus10);
-            this.flowLayoutPanel2.Controls.Add((Control)this.bt_plus5);
-            this.flowLayoutPanel2.Controls.Add((Control)this.btn_cancel);
-            this.flowLayoutPanel2.Controls.Add((Control)this.bgift);
-            this.flowLayoutPanel2.Controls.Add((Control)this.breturn_item);
-            this.flowLayoutPanel2.Controls.Add((Control)this.bvoid);
+            this.flowLayoutPanel2.Controls.Add(this.btn_insSelect);
+            this.flowLayoutPanel2.Controls.Add(this.btn_package);
+            this.flowLayoutPanel2.Controls.Add(this.btn_custSelect);
+            this.flowLayoutPanel2.Controls.Add(this.bsub);
+            this.flowLayoutPanel2.Controls.Add(this.bplus);
+            this.flowLayoutPanel2.Controls.Add(this.bt_plus10);
+            this.flowLayoutPanel2.Controls.Add(this.bt_plus5);
+            this.flowLayoutPanel2.Controls.Add(this.btn_cancel);
+            this.flowLayoutPanel2.Controls.Add(this.bgift);
+            this.flowLayoutPanel2.Controls.Add(this.breturn_item);
+            this.flowLayoutPanel2.Controls.Add(this.bvoid);
             this.flowLayoutPanel2.Location = new Point(12, 2);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.flowLayoutPanel2.Size = new Size(102, 782);
@@ -868,11 +868,11 @@ namespace POS.Module_POS
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 44.75447f));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 55.24553f));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle());
-            this.tableLayoutPanel1.Controls.Add((Control)this.flow_controls, 2, 0);
-            this.tableLayoutPanel1.Controls.Add((Control)this.panel2, 1, 0);
-            this.tableLayoutPanel1.Controls.Add((Control)this.data_Items_orders, 0, 0);
-            this.tableLayoutPanel1.Controls.Add((Control)this.panel_taxes, 0, 2);
-            this.tableLayoutPanel1.Controls.Add((Control)this.lbtip, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.flow_controls, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.panel2, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.data_Items_orders, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.panel_taxes, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.lbtip, 0, 1);
             this.tableLayoutPanel1.Location = new Point(118, 33);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 3;
@@ -883,15 +883,15 @@ namespace POS.Module_POS
             this.tableLayoutPanel1.TabIndex = 107;
             this.flow_controls.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right;
             this.flow_controls.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            this.flow_controls.Controls.Add((Control)this.btn_cash);
-            this.flow_controls.Controls.Add((Control)this.b_recipt);
-            this.flow_controls.Controls.Add((Control)this.b_credit);
-            this.flow_controls.Controls.Add((Control)this.b_voucher);
-            this.flow_controls.Controls.Add((Control)this.breturn);
-            this.flow_controls.Controls.Add((Control)this.btn_close);
+            this.flow_controls.Controls.Add(this.btn_cash);
+            this.flow_controls.Controls.Add(this.b_recipt);
+            this.flow_controls.Controls.Add(this.b_credit);
+            this.flow_controls.Controls.Add(this.b_voucher);
+            this.flow_controls.Controls.Add(this.breturn);
+            this.flow_controls.Controls.Add(this.btn_close);
             this.flow_controls.Location = new Point(937, 3);
             this.flow_controls.Name = "flow_controls";
-            this.tableLayoutPanel1.SetRowSpan((Control)this.flow_controls, 3);
+            this.tableLayoutPanel1.SetRowSpan(this.flow_controls, 3);
             this.flow_controls.Size = new Size(118, 684);
             this.flow_controls.TabIndex = 108;
             this.btn_cash.BackColor = SystemColors.ControlLightLight;
@@ -959,40 +959,40 @@ namespace POS.Module_POS
             this.btn_close.Click += new EventHandler(this.btn_close_Click);
             this.panel2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.panel2.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            this.panel2.Controls.Add((Control)this.b10);
-            this.panel2.Controls.Add((Control)this.b20);
-            this.panel2.Controls.Add((Control)this.b50);
-            this.panel2.Controls.Add((Control)this.b100);
-            this.panel2.Controls.Add((Control)this.b200);
-            this.panel2.Controls.Add((Control)this.b1);
-            this.panel2.Controls.Add((Control)this.b2);
-            this.panel2.Controls.Add((Control)this.b3);
-            this.panel2.Controls.Add((Control)this.b8);
-            this.panel2.Controls.Add((Control)this.b5);
-            this.panel2.Controls.Add((Control)this.b6);
-            this.panel2.Controls.Add((Control)this.b9);
-            this.panel2.Controls.Add((Control)this.btn_all);
-            this.panel2.Controls.Add((Control)this.bdelete);
-            this.panel2.Controls.Add((Control)this.b7);
-            this.panel2.Controls.Add((Control)this.b4);
-            this.panel2.Controls.Add((Control)this.b0);
-            this.panel2.Controls.Add((Control)this.bpoint);
-            this.panel2.Controls.Add((Control)this.lbdiscount_money);
-            this.panel2.Controls.Add((Control)this.button2);
-            this.panel2.Controls.Add((Control)this.textBox1);
-            this.panel2.Controls.Add((Control)this.lbback);
-            this.panel2.Controls.Add((Control)this.label1);
-            this.panel2.Controls.Add((Control)this.label2);
-            this.panel2.Controls.Add((Control)this.lab_total);
-            this.panel2.Controls.Add((Control)this.label3);
-            this.panel2.Controls.Add((Control)this.label8);
-            this.panel2.Controls.Add((Control)this.label4);
-            this.panel2.Controls.Add((Control)this.label6);
-            this.panel2.Controls.Add((Control)this.lab_charge);
-            this.panel2.Controls.Add((Control)this.bdiscount_percent);
+            this.panel2.Controls.Add(this.b10);
+            this.panel2.Controls.Add(this.b20);
+            this.panel2.Controls.Add(this.b50);
+            this.panel2.Controls.Add(this.b100);
+            this.panel2.Controls.Add(this.b200);
+            this.panel2.Controls.Add(this.b1);
+            this.panel2.Controls.Add(this.b2);
+            this.panel2.Controls.Add(this.b3);
+            this.panel2.Controls.Add(this.b8);
+            this.panel2.Controls.Add(this.b5);
+            this.panel2.Controls.Add(this.b6);
+            this.panel2.Controls.Add(this.b9);
+            this.panel2.Controls.Add(this.btn_all);
+            this.panel2.Controls.Add(this.bdelete);
+            this.panel2.Controls.Add(this.b7);
+            this.panel2.Controls.Add(this.b4);
+            this.panel2.Controls.Add(this.b0);
+            this.panel2.Controls.Add(this.bpoint);
+            this.panel2.Controls.Add(this.lbdiscount_money);
+            this.panel2.Controls.Add(this.button2);
+            this.panel2.Controls.Add(this.textBox1);
+            this.panel2.Controls.Add(this.lbback);
+            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.label2);
+            this.panel2.Controls.Add(this.lab_total);
+            this.panel2.Controls.Add(this.label3);
+            this.panel2.Controls.Add(this.label8);
+            this.panel2.Controls.Add(this.label4);
+            this.panel2.Controls.Add(this.label6);
+            this.panel2.Controls.Add(this.lab_charge);
+            this.panel2.Controls.Add(this.bdiscount_percent);
             this.panel2.Location = new Point(421, 3);
             this.panel2.Name = "panel2";
-            this.tableLayoutPanel1.SetRowSpan((Control)this.panel2, 3);
+            this.tableLayoutPanel1.SetRowSpan(this.panel2, 3);
             this.panel2.Size = new Size(509, 684);
             this.panel2.TabIndex = 59;
             this.b10.BackColor = SystemColors.ControlLightLight;
@@ -1136,7 +1136,7 @@ namespace POS.Module_POS
             this.bdelete.BackColor = Color.SteelBlue;
             this.bdelete.FlatStyle = FlatStyle.Flat;
             this.bdelete.Font = new Font("Tahoma", 17f);
-            this.bdelete.Image = (Image)Properties.Resources.delete;
+            this.bdelete.Image = Properties.Resources.delete;
             this.bdelete.Location = new Point(303, 445);
             this.bdelete.Name = "bdelete";
             this.bdelete.Size = new Size(90, 63);
@@ -1292,12 +1292,12 @@ namespace POS.Module_POS
             this.bdiscount_percent.UseVisualStyleBackColor = false;
             this.bdiscount_percent.Click += new EventHandler(this.bdiscount_percent_Click);
             this.panel_taxes.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.panel_taxes.Controls.Add((Control)this.lbtxtdiscount);
-            this.panel_taxes.Controls.Add((Control)this.lbdiscount);
-            this.panel_taxes.Controls.Add((Control)this.lbtxtbalance);
-            this.panel_taxes.Controls.Add((Control)this.lab_balance);
-            this.panel_taxes.Controls.Add((Control)this.lbtexttaxe);
-            this.panel_taxes.Controls.Add((Control)this.lbtaxe);
+            this.panel_taxes.Controls.Add(this.lbtxtdiscount);
+            this.panel_taxes.Controls.Add(this.lbdiscount);
+            this.panel_taxes.Controls.Add(this.lbtxtbalance);
+            this.panel_taxes.Controls.Add(this.lab_balance);
+            this.panel_taxes.Controls.Add(this.lbtexttaxe);
+            this.panel_taxes.Controls.Add(this.lbtaxe);
             this.panel_taxes.Location = new Point(3, 532);
             this.panel_taxes.Name = "panel_taxes";
             this.panel_taxes.Size = new Size(412, 97);
@@ -1400,14 +1400,14 @@ namespace POS.Module_POS
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1179, 780);
             this.ControlBox = false;
-            this.Controls.Add((Control)this.lab_transaction);
-            this.Controls.Add((Control)this.lab5);
-            this.Controls.Add((Control)this.lab_dealer);
-            this.Controls.Add((Control)this.label7);
-            this.Controls.Add((Control)this.tableLayoutPanel1);
-            this.Controls.Add((Control)this.flowLayoutPanel2);
-            this.Controls.Add((Control)this.lab_customer);
-            this.Controls.Add((Control)this.lbtxttabel);
+            this.Controls.Add(this.lab_transaction);
+            this.Controls.Add(this.lab5);
+            this.Controls.Add(this.lab_dealer);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Controls.Add(this.flowLayoutPanel2);
+            this.Controls.Add(this.lab_customer);
+            this.Controls.Add(this.lbtxttabel);
             this.FormBorderStyle = FormBorderStyle.None;
             this.KeyPreview = true;
             this.Name = "Pos2";
