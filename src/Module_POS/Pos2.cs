@@ -657,15 +657,13 @@ namespace POS.Module_POS
             this.data_Items_orders.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;
             this.data_Items_orders.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.data_Items_orders.ColumnHeadersVisible = false;
-            DataGridViewColumnCollection columns = this.data_Items_orders.Columns;
-            DataGridViewColumn[] columns1 = new DataGridViewColumn[4]
+            this.data_Items_orders.Columns.AddRange(new DataGridViewColumn[4]
             {
          this.Count,
          this.Item,
          this.Price,
          this.Price_Discount
-            };
-            columns.AddRange(columns1);
+            });
             this.data_Items_orders.GridColor = SystemColors.ActiveCaptionText;
             this.data_Items_orders.Location = new Point(3, 3);
             this.data_Items_orders.MultiSelect = false;
