@@ -197,31 +197,31 @@ namespace POS.Module_POS
                 this.lab_total.Text = row["total"].ToString();
                 this.lab_balance.Text = row["money2"].ToString();
                 DataGridViewRow dataGridViewRow = new DataGridViewRow();
-                DataGridViewTextBoxCell dataGridViewTextBoxCell = null;
+                DataGridViewTextBoxCell itemCell = null;
                 dataGridViewRow.Height = 30;
-                DataGridViewTextBoxCell gridViewTextBoxCell = new DataGridViewTextBoxCell();
-                gridViewTextBoxCell.Value = "1";
+                DataGridViewTextBoxCell countCell = new DataGridViewTextBoxCell();
+                countCell.Value = "1";
                 // Every cell of the row carries trans_serial in its Tag, so the line can be found
                 // from whichever cell is clicked.
-                gridViewTextBoxCell.Tag = row["trans_serial"].ToString();
-                dataGridViewRow.Cells.Add(gridViewTextBoxCell);
-                dataGridViewTextBoxCell = new DataGridViewTextBoxCell();
-                string str = "";
+                countCell.Tag = row["trans_serial"].ToString();
+                dataGridViewRow.Cells.Add(countCell);
+                itemCell = new DataGridViewTextBoxCell();
+                string discountNote = "";
                 // A positive cc4 appends the money2 amount as a discount note on a second line.
                 // For example, package "A" with money2 120 and cc4 1 shows "A  \r\nDis:120LE". A
                 // status of "1" appends "(Return)" after it.
                 if (Convert.ToInt16(row["cc4"]) > 0)
-                    str = "  \r\nDis:" + Convert.ToDecimal(row["money2"]) + "LE";
-                string newValue = "";
+                    discountNote = "  \r\nDis:" + Convert.ToDecimal(row["money2"]) + "LE";
+                string returnNote = "";
                 if (row["status"].ToString() == "1")
-                    newValue = "(Return)";
-                dataGridViewTextBoxCell.Value = row["package"].ToString() + str + newValue;
-                dataGridViewTextBoxCell.Tag = row["trans_serial"].ToString();
-                dataGridViewRow.Cells.Add(dataGridViewTextBoxCell);
-                DataGridViewTextBoxCell dataGridViewTextBoxCell2 = new DataGridViewTextBoxCell();
-                dataGridViewTextBoxCell2.Value = Convert.ToDecimal(row["money2"]).ToString();
-                dataGridViewTextBoxCell2.Tag = row["trans_serial"].ToString();
-                dataGridViewRow.Cells.Add(dataGridViewTextBoxCell2);
+                    returnNote = "(Return)";
+                itemCell.Value = row["package"].ToString() + discountNote + returnNote;
+                itemCell.Tag = row["trans_serial"].ToString();
+                dataGridViewRow.Cells.Add(itemCell);
+                DataGridViewTextBoxCell priceCell = new DataGridViewTextBoxCell();
+                priceCell.Value = Convert.ToDecimal(row["money2"]).ToString();
+                priceCell.Tag = row["trans_serial"].ToString();
+                dataGridViewRow.Cells.Add(priceCell);
                 this.data_Items_orders.Rows.Add(dataGridViewRow);
             }
             this.data_Items_orders.Focus();
