@@ -125,10 +125,10 @@ namespace POS.Module_POS
         /// </summary>
         public Pos2() => this.InitializeComponent();
 
-        public Pos2(MDIParent m1_)
+        public Pos2(MDIParent mdiParent)
         {
             this.InitializeComponent();
-            this.mdiParent = m1_;
+            this.mdiParent = mdiParent;
         }
 
         /// <summary>
