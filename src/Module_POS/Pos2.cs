@@ -298,7 +298,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "1";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 1.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "1";
         }
 
         private void b2_Click(object sender, EventArgs e)
@@ -306,7 +306,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "2";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 2.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "2";
         }
 
         private void b3_Click(object sender, EventArgs e)
@@ -314,7 +314,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "3";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 3.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "3";
         }
 
         private void b4_Click(object sender, EventArgs e)
@@ -322,7 +322,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "4";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 4.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "4";
         }
 
         private void b5_Click(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "5";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 5.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "5";
         }
 
         private void b6_Click(object sender, EventArgs e)
@@ -338,7 +338,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "6";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 6.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "6";
         }
 
         private void b7_Click(object sender, EventArgs e)
@@ -346,7 +346,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "7";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 7.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "7";
         }
 
         private void b8_Click(object sender, EventArgs e)
@@ -354,7 +354,7 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "8";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 8.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "8";
         }
 
         private void b9_Click(object sender, EventArgs e)
@@ -362,10 +362,10 @@ namespace POS.Module_POS
             if (this.lab_charge.Text == "0")
                 this.lab_charge.Text = "9";
             else
-                this.lab_charge.Text = this.lab_charge.Text + 9.ToString();
+                this.lab_charge.Text = this.lab_charge.Text + "9";
         }
 
-        private void b0_Click(object sender, EventArgs e) => this.lab_charge.Text += 0.ToString();
+        private void b0_Click(object sender, EventArgs e) => this.lab_charge.Text += "0";
 
         /// <summary>
         /// Removes the last character. When one character or none is left, the text becomes "0", so
