@@ -79,10 +79,10 @@ namespace POS.Module_Tickets
                     string stjd = SQLDL_.db_Execute_Query(sqSa);
 
                     int counter = 0;
-                    foreach (DataRowView drvtzzz in checked_list.CheckedItems)
+                    foreach (DataRowView checkedItem in checked_list.CheckedItems)
                     {
 
-                        sqSa = "exec sp_Customer_UpdateByPending '" + drvtzzz.Row["customer_id"].ToString().Replace("'", "''") + "','1'";
+                        sqSa = "exec sp_Customer_UpdateByPending '" + checkedItem.Row["customer_id"].ToString().Replace("'", "''") + "','1'";
                         string sjd = SQLDL_.db_Execute_Query(sqSa);
 
                     }
