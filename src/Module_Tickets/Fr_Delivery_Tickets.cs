@@ -122,19 +122,19 @@ namespace POS.Module_Tickets
         {
             string query = " select  dbo.fn_OrderTotal_SelectByDatesByDriver ('" + type + "','" + comb_from.Value.ToString("yyyy-MM-dd") + "','" + comb_to.Value.ToString("yyyy-MM-dd") + "','" + Variables.branchID.ToString() + "','"+combdriver.SelectedValue.ToString()+"') AS 'Log'";
 
-            string CountRss = SQLDL_.db_Execute_exc_Query(query);
+            string totalText = SQLDL_.db_Execute_exc_Query(query);
 
             // The database result is shown with up to two decimals, e.g. 12.5 shows as "12.5" and
             // 12 as "12". An empty result makes Convert.ToDecimal throw.
-            lb_total.Text = string.Format("{0:0.##}", Convert.ToDecimal(CountRss));
+            lb_total.Text = string.Format("{0:0.##}", Convert.ToDecimal(totalText));
         }
         private void GetServices_Data(string type)
         {
             string query = " select  dbo.fn_OrderServicesTotal_SelectByDatesByDriver ('" + type + "','" + comb_from.Value.ToString("yyyy-MM-dd") + "','" + comb_to.Value.ToString("yyyy-MM-dd") + "','" + Variables.branchID.ToString() + "','" + combdriver.SelectedValue.ToString() + "') AS 'Log'";
 
-            string CountRss = SQLDL_.db_Execute_exc_Query(query);
+            string servicesText = SQLDL_.db_Execute_exc_Query(query);
 
-            lb_services.Text = string.Format("{0:0.##}", Convert.ToDecimal(CountRss));
+            lb_services.Text = string.Format("{0:0.##}", Convert.ToDecimal(servicesText));
        
         }
 
@@ -525,16 +525,16 @@ namespace POS.Module_Tickets
         {
             //Opened WorkPerioud
             string query = "Exec sp_WorkPeriod_SelectByStates '0'";
-            DataSet dataSet3 = SQLDL_.db_Select_ds_Exc_Query(query);
+            DataSet openPeriods = SQLDL_.db_Select_ds_Exc_Query(query);
 
-            int count = dataSet3.Tables[0].Rows.Count;
+            int count = openPeriods.Tables[0].Rows.Count;
 
             if (count > 0)
             {
                 // The first column of the open work period row is taken as its id. The date range
                 // runs from the period's Start_Work until now.
-                Variables.workperioudID = dataSet3.Tables[0].Rows[0].ItemArray[0].ToString();
-                comb_from.Value = Convert.ToDateTime(dataSet3.Tables[0].Rows[0]["Start_Work"].ToString());
+                Variables.workperioudID = openPeriods.Tables[0].Rows[0].ItemArray[0].ToString();
+                comb_from.Value = Convert.ToDateTime(openPeriods.Tables[0].Rows[0]["Start_Work"].ToString());
                 comb_to.Value = Convert.ToDateTime(DateTime.Now.ToString());
 
             }
@@ -761,11 +761,11 @@ namespace POS.Module_Tickets
             graphcs.DrawString("Phone NO : " + OrderRs.Tables[0].Rows[0]["phone"].ToString(), titleFont, TitleColor, 1, contantY);
             contantY = contantY + 15;
 
-            string test = "Address : " + OrderRs.Tables[0].Rows[0]["Area_name"].ToString() + "-" + OrderRs.Tables[0].Rows[0]["note"].ToString() + "-" + OrderRs.Tables[0].Rows[0]["remark"].ToString();
+            string addressLine = "Address : " + OrderRs.Tables[0].Rows[0]["Area_name"].ToString() + "-" + OrderRs.Tables[0].Rows[0]["note"].ToString() + "-" + OrderRs.Tables[0].Rows[0]["remark"].ToString();
             // The address is measured at a 300-pixel width so it wraps. A fixed 50 is then added
             // regardless of how many lines it took.
-            SizeF strSize = graphcs.MeasureString(test, titleFont, 300); //you should know font and width what you're using
-            graphcs.DrawString(test, titleFont, TitleColor, new RectangleF(new PointF(1, contantY), strSize), StringFormat.GenericTypographic); //new line
+            SizeF strSize = graphcs.MeasureString(addressLine, titleFont, 300); //you should know font and width what you're using
+            graphcs.DrawString(addressLine, titleFont, TitleColor, new RectangleF(new PointF(1, contantY), strSize), StringFormat.GenericTypographic); //new line
             contantY = contantY + 50;
             #endregion
 
