@@ -28,14 +28,14 @@ namespace POS.Module_Tickets
 
         private void Fr_Delivery_IN_Out_Load(object sender, EventArgs e)
         {
-            GetType_Data();
+            GetDrivers_Data();
         }
 
         /// <summary>
         /// Fills the driver list from the pending-customers procedure with '1','E'. Each entry
         /// shows customer_name and carries customer_id as its value.
         /// </summary>
-        private void GetType_Data()
+        private void GetDrivers_Data()
         {
             string sql = "Exec sp_Customers_SelectByPending '1','E' ";
             combdriver.DataSource = SQLDL_.db_Select_ds_Exc_Query(sql).Tables[0];
