@@ -36,8 +36,8 @@ namespace POS.Module_Reports
             // Only the date parts of both pickers are passed, so any time of day chosen is
             // dropped. The branch value goes through Convert.ToInt16, so an id outside
             // -32768..32767 throws OverflowException, and a null SelectedValue becomes 0.
-            rep_Return_ReportTableAdapter.Fill(pOSDataSet.rep_Return_Report, new DateTime?(comb_from.Value.Date),
-                           new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
+            rep_Return_ReportTableAdapter.Fill(pOSDataSet.rep_Return_Report, comb_from.Value.Date,
+                           comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
 
             DateTime l = DateTime.Now;
             string date = l.ToString("dd-MM-yyyy HH:mm:ss");

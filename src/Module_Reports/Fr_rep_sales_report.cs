@@ -87,14 +87,14 @@ namespace POS.Module_Reports
             // The constants 1, 3 and 2 are passed as the first Fill argument to the dine-in,
             // delivery and takeaway adapters, so each table is loaded with its own fixed value
             // rather than the comb_filter selection. Each adapter clears its table before filling.
-            this.rep_Sales_ReportByDinINTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByDinIN, 1, new DateTime?(comb_from.Value.Date),
-                           new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
+            this.rep_Sales_ReportByDinINTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByDinIN, 1, comb_from.Value.Date,
+                           comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
             // Convert.ToInt16 on the branch value throws OverflowException for ids outside the
             // Int16 range, and a null selection becomes 0.
-            this.rep_Sales_ReportByDeliveryTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByDelivery, 3, new DateTime?(comb_from.Value.Date),
-                           new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
-            this.rep_Sales_ReportByTakeAwayTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByTakeAway, 2, new DateTime?(comb_from.Value.Date),
-                           new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
+            this.rep_Sales_ReportByDeliveryTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByDelivery, 3, comb_from.Value.Date,
+                           comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
+            this.rep_Sales_ReportByTakeAwayTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByTakeAway, 2, comb_from.Value.Date,
+                           comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
                
             DateTime l = DateTime.Now;
             string date = l.ToString("dd-MM-yyyy HH:mm:ss");
