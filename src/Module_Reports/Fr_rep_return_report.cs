@@ -39,8 +39,7 @@ namespace POS.Module_Reports
             rep_Return_ReportTableAdapter.Fill(pOSDataSet.rep_Return_Report, comb_from.Value.Date,
                            comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
 
-            DateTime l = DateTime.Now;
-            string date = l.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
 
             // This resource name uses an underscore, unlike the name set in InitializeComponent,
             // and it is assigned before SetParameters so the parameters apply to this report

@@ -96,8 +96,7 @@ namespace POS.Module_Reports
             this.rep_Sales_ReportByTakeAwayTableAdapter.Fill(this.pOSDataSet.rep_Sales_ReportByTakeAway, 2, comb_from.Value.Date,
                            comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
                
-            DateTime l = DateTime.Now;
-            string date = l.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
 
             // The report is loaded from the underscore resource name before parameters are set.
             // SetParameters needs each name to match a parameter declared in the .rdlc.

@@ -177,8 +177,7 @@ namespace POS.Module_Settings
              //use current  image
                 image = myImage;
             }
-            DateTime dt_current_location = DateTime.Now;
-            string date = dt_current_location.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
             using (SqlConnection dbcon = new SqlConnection(srConnectionString))
             {
