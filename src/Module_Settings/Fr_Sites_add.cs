@@ -253,7 +253,7 @@ namespace POS.Module_Settings
 
 
             byte[] barrImg = new Byte[0];
-            barrImg = (byte[])myImage;
+            barrImg = myImage;
             // GDI+ reads the image from this stream on demand, so the stream must stay open while
             // the picture is shown.
             MemoryStream ms = new MemoryStream(barrImg);
