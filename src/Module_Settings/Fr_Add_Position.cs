@@ -79,15 +79,15 @@ namespace POS.Module_Settings
             String sTodayDate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
             string exc;
-            string obj;
+            string result;
             // Arguments are positional: name, then note.
             exc = "exec sp_Position_insert '"
                 + SqlText(this.txt_name.Text) + "','" + SqlText(this.rich_note.Text.ToString()) + "'";
 
-            obj = SQLDL_.db_Execute_exc_Query(exc);
+            result = SQLDL_.db_Execute_exc_Query(exc);
 
             // The confirmation appears only when the call returns a non-null result.
-            if (obj != null)
+            if (result != null)
             {
                 Messages msg = new Messages();
                 msg.lbmessage.Text = "The " + "Position Saved" + " . \r\n" +
@@ -109,13 +109,13 @@ namespace POS.Module_Settings
             String sTodayDate = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
             string exc;
-            string obj;
+            string result;
             // The key comes first, then name and note in the same order as the insert.
             exc = "exec sp_Position_Update  '" + SqlText(indexvaluep) + "','"
                 + SqlText(this.txt_name.Text) + "','" + SqlText(this.rich_note.Text.ToString()) + "'";
 
-            obj = SQLDL_.db_Execute_exc_Query(exc);
-            if (obj != null)
+            result = SQLDL_.db_Execute_exc_Query(exc);
+            if (result != null)
             {
                 Messages msg = new Messages();
                 msg.lbmessage.Text = "The " + "Position Updated" + " . \r\n" +
