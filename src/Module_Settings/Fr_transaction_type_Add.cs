@@ -143,7 +143,7 @@ namespace POS.Module_Settings
         }
 
 
-        private void Fr_Add_OrderType_Load(object sender, EventArgs e)
+        private void Fr_transaction_type_Add_Load(object sender, EventArgs e)
         {
             // The unit is stored by position, so reordering these items changes the meaning of
             // rows already saved.
@@ -288,7 +288,7 @@ namespace POS.Module_Settings
             this.Name = "Fr_transaction_type_Add";
             this.Text = "Fr_Add_OrderType";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Fr_Add_OrderType_Load);
+            this.Load += new System.EventHandler(this.Fr_transaction_type_Add_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 
