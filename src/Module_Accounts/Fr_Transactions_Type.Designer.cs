@@ -31,7 +31,7 @@ namespace POS.Module_Accounts
             this.list_transactions_type = new System.Windows.Forms.ListBox();
             this.linkLabel3 = new System.Windows.Forms.LinkLabel();
             this.link_delete = new System.Windows.Forms.LinkLabel();
-            this.link_edit_account_type = new System.Windows.Forms.LinkLabel();
+            this.link_edit_trans_type = new System.Windows.Forms.LinkLabel();
             this.link_add_trans_type = new System.Windows.Forms.LinkLabel();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.lbSearch = new System.Windows.Forms.Label();
@@ -76,18 +76,18 @@ namespace POS.Module_Accounts
             this.link_delete.TabStop = true;
             this.link_delete.Text = "Delete Transaction Type";
             // 
-            // link_edit_account_type
+            // link_edit_trans_type
             // 
-            this.link_edit_account_type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.link_edit_account_type.AutoSize = true;
-            this.link_edit_account_type.Font = new System.Drawing.Font("Tahoma", 13F);
-            this.link_edit_account_type.Location = new System.Drawing.Point(671, 119);
-            this.link_edit_account_type.Name = "link_edit_account_type";
-            this.link_edit_account_type.Size = new System.Drawing.Size(182, 22);
-            this.link_edit_account_type.TabIndex = 40;
-            this.link_edit_account_type.TabStop = true;
-            this.link_edit_account_type.Text = "Edit Transaction Type";
-            this.link_edit_account_type.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_edit_account_type_LinkClicked);
+            this.link_edit_trans_type.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.link_edit_trans_type.AutoSize = true;
+            this.link_edit_trans_type.Font = new System.Drawing.Font("Tahoma", 13F);
+            this.link_edit_trans_type.Location = new System.Drawing.Point(671, 119);
+            this.link_edit_trans_type.Name = "link_edit_trans_type";
+            this.link_edit_trans_type.Size = new System.Drawing.Size(182, 22);
+            this.link_edit_trans_type.TabIndex = 40;
+            this.link_edit_trans_type.TabStop = true;
+            this.link_edit_trans_type.Text = "Edit Transaction Type";
+            this.link_edit_trans_type.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.link_edit_trans_type_LinkClicked);
             // 
             // link_add_trans_type
             // 
@@ -131,7 +131,7 @@ namespace POS.Module_Accounts
             this.Controls.Add(this.list_transactions_type);
             this.Controls.Add(this.linkLabel3);
             this.Controls.Add(this.link_delete);
-            this.Controls.Add(this.link_edit_account_type);
+            this.Controls.Add(this.link_edit_trans_type);
             this.Controls.Add(this.link_add_trans_type);
             this.Controls.Add(this.textBox1);
             this.Name = "Fr_Transactions_Type";
@@ -148,7 +148,7 @@ namespace POS.Module_Accounts
         private System.Windows.Forms.ListBox list_transactions_type;
         private System.Windows.Forms.LinkLabel linkLabel3;
         private System.Windows.Forms.LinkLabel link_delete;
-        private System.Windows.Forms.LinkLabel link_edit_account_type;
+        private System.Windows.Forms.LinkLabel link_edit_trans_type;
         private System.Windows.Forms.LinkLabel link_add_trans_type;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label lbSearch;

@@ -19,7 +19,7 @@ namespace POS.Module_Accounts
            Global.Form_Execute(this, new Fr_Add_TRansaction_Type());
         }
 
-        private void link_edit_account_type_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void link_edit_trans_type_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (list_transactions_type.SelectedValue == null) return;
             Fr_Add_TRansaction_Type _Fr_Add_TRansaction_Type = new Fr_Add_TRansaction_Type();

@@ -112,7 +112,7 @@ namespace POS.Tests
 
             Fr_Transactions_Type list = Again<Fr_Transactions_Type>(main, "bm_trans_type");
             Ui.Find<ListBox>(list, "list_transactions_type").SelectedValue = row["Transaction_Type_id"];
-            ClickLink(list, "link_edit_account_type");
+            ClickLink(list, "link_edit_trans_type");
             Fr_Add_TRansaction_Type edit = Ui.Child<Fr_Add_TRansaction_Type>(main);
             Assert.Equal(name, Ui.Find<TextBox>(edit, "txt_name").Text);
             Assert.Equal(debit, Ui.Find<ComboBox>(edit, "com_account_d").Text);
