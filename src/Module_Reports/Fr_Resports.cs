@@ -18,11 +18,11 @@ namespace POS.Module_Reports
     {
         private System.Windows.Forms.TabControl tabControl1;
         private Guifreaks.NavigationBar.NaviBand naviBand1;
-        private System.Windows.Forms.Button bm_companyProfile;
+        private System.Windows.Forms.Button bm_product_mix_report;
         private System.Windows.Forms.Button b_flash;
-        private System.Windows.Forms.Button b_templates_list;
+        private System.Windows.Forms.Button b_sales_report;
         private System.Windows.Forms.Button bm_customer;
-        private System.Windows.Forms.Button bm_department;
+        private System.Windows.Forms.Button bm_tickets_report;
         private Guifreaks.NavigationBar.NaviBand naviBand2;
         private Guifreaks.NavigationBar.NaviBand naviBand3;
         private Guifreaks.NavigationBar.NaviBar naviBar1;
@@ -54,34 +54,34 @@ namespace POS.Module_Reports
 
         #region *** Sales Reports ***
         /// <summary>
-        /// bm_department is the "Tickets Report" button. Each handler builds a new report form and
+        /// bm_tickets_report is the "Tickets Report" button. Each handler builds a new report form and
         /// gives it to Global.Form_Tab_Execute with the tab caption; the leading space in some
         /// captions is part of the shown title.
         /// </summary>
-        private void bm_department_Click(object sender, System.EventArgs e)
+        private void bm_tickets_report_Click(object sender, System.EventArgs e)
         {
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_tickets_report(), " Tickets Report");
         }
 
         /// <summary>
-        /// Wired to the b_flash button in InitializeComponent despite its name; renaming either
+        /// Wired to the b_flash button in InitializeComponent; renaming either
         /// side must keep the Click hookup in step.
         /// </summary>
-        private void b_machines_Click(object sender, System.EventArgs e)
+        private void b_flash_Click(object sender, System.EventArgs e)
         {
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_flash_report(), " Flash Report");
         }
 
         /// <summary>
-        /// bm_companyProfile is the button labelled "Product Mix Report"; the handler name follows
-        /// the control, not the report.
+        /// bm_product_mix_report is the button labelled "Product Mix Report"; the handler name follows
+        /// the control.
         /// </summary>
-        private void bm_companyProfile_Click(object sender, System.EventArgs e)
+        private void bm_product_mix_report_Click(object sender, System.EventArgs e)
         {
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_product_mix_report(), " Product Mix Report");
         }
 
-        private void b_templates_list_Click(object sender, System.EventArgs e)
+        private void b_sales_report_Click(object sender, System.EventArgs e)
         {
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_sales_report(), " Sales Report");
         }
@@ -207,11 +207,11 @@ namespace POS.Module_Reports
             this.bm_return_report = new System.Windows.Forms.Button();
             this.bm_delivery_report = new System.Windows.Forms.Button();
             this.bm_customer_sumry_report = new System.Windows.Forms.Button();
-            this.bm_companyProfile = new System.Windows.Forms.Button();
+            this.bm_product_mix_report = new System.Windows.Forms.Button();
             this.b_flash = new System.Windows.Forms.Button();
-            this.b_templates_list = new System.Windows.Forms.Button();
+            this.b_sales_report = new System.Windows.Forms.Button();
             this.bm_customer = new System.Windows.Forms.Button();
-            this.bm_department = new System.Windows.Forms.Button();
+            this.bm_tickets_report = new System.Windows.Forms.Button();
             this.naviBand2 = new Guifreaks.NavigationBar.NaviBand(this.components);
             this.bm_product_return_report = new System.Windows.Forms.Button();
             this.bm_products_list = new System.Windows.Forms.Button();
@@ -257,11 +257,11 @@ namespace POS.Module_Reports
             this.naviBand1.ClientArea.Controls.Add(this.bm_return_report);
             this.naviBand1.ClientArea.Controls.Add(this.bm_delivery_report);
             this.naviBand1.ClientArea.Controls.Add(this.bm_customer_sumry_report);
-            this.naviBand1.ClientArea.Controls.Add(this.bm_companyProfile);
+            this.naviBand1.ClientArea.Controls.Add(this.bm_product_mix_report);
             this.naviBand1.ClientArea.Controls.Add(this.b_flash);
-            this.naviBand1.ClientArea.Controls.Add(this.b_templates_list);
+            this.naviBand1.ClientArea.Controls.Add(this.b_sales_report);
             this.naviBand1.ClientArea.Controls.Add(this.bm_customer);
-            this.naviBand1.ClientArea.Controls.Add(this.bm_department);
+            this.naviBand1.ClientArea.Controls.Add(this.bm_tickets_report);
             this.naviBand1.ClientArea.Location = new System.Drawing.Point(0, -2);
             this.naviBand1.ClientArea.Name = "ClientArea";
             this.naviBand1.ClientArea.Size = new System.Drawing.Size(203, 401);
@@ -325,18 +325,18 @@ namespace POS.Module_Reports
             this.bm_customer_sumry_report.UseVisualStyleBackColor = true;
             this.bm_customer_sumry_report.Click += new System.EventHandler(this.bm_customer_sumry_report_Click);
             // 
-            // bm_companyProfile
+            // bm_product_mix_report
             // 
-            this.bm_companyProfile.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.bm_companyProfile.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.bm_companyProfile.Location = new System.Drawing.Point(3, 138);
-            this.bm_companyProfile.Name = "bm_companyProfile";
-            this.bm_companyProfile.Size = new System.Drawing.Size(198, 30);
-            this.bm_companyProfile.TabIndex = 15;
-            this.bm_companyProfile.Text = "Product Mix Report";
-            this.bm_companyProfile.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.bm_companyProfile.UseVisualStyleBackColor = true;
-            this.bm_companyProfile.Click += new System.EventHandler(this.bm_companyProfile_Click);
+            this.bm_product_mix_report.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_product_mix_report.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_product_mix_report.Location = new System.Drawing.Point(3, 138);
+            this.bm_product_mix_report.Name = "bm_product_mix_report";
+            this.bm_product_mix_report.Size = new System.Drawing.Size(198, 30);
+            this.bm_product_mix_report.TabIndex = 15;
+            this.bm_product_mix_report.Text = "Product Mix Report";
+            this.bm_product_mix_report.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_product_mix_report.UseVisualStyleBackColor = true;
+            this.bm_product_mix_report.Click += new System.EventHandler(this.bm_product_mix_report_Click);
             // 
             // b_flash
             // 
@@ -349,20 +349,20 @@ namespace POS.Module_Reports
             this.b_flash.Text = "Flash Report";
             this.b_flash.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.b_flash.UseVisualStyleBackColor = true;
-            this.b_flash.Click += new System.EventHandler(this.b_machines_Click);
+            this.b_flash.Click += new System.EventHandler(this.b_flash_Click);
             // 
-            // b_templates_list
+            // b_sales_report
             // 
-            this.b_templates_list.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.b_templates_list.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.b_templates_list.Location = new System.Drawing.Point(2, 103);
-            this.b_templates_list.Name = "b_templates_list";
-            this.b_templates_list.Size = new System.Drawing.Size(199, 30);
-            this.b_templates_list.TabIndex = 4;
-            this.b_templates_list.Text = "Sales Report";
-            this.b_templates_list.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.b_templates_list.UseVisualStyleBackColor = true;
-            this.b_templates_list.Click += new System.EventHandler(this.b_templates_list_Click);
+            this.b_sales_report.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.b_sales_report.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.b_sales_report.Location = new System.Drawing.Point(2, 103);
+            this.b_sales_report.Name = "b_sales_report";
+            this.b_sales_report.Size = new System.Drawing.Size(199, 30);
+            this.b_sales_report.TabIndex = 4;
+            this.b_sales_report.Text = "Sales Report";
+            this.b_sales_report.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.b_sales_report.UseVisualStyleBackColor = true;
+            this.b_sales_report.Click += new System.EventHandler(this.b_sales_report_Click);
             // 
             // bm_customer
             // 
@@ -377,18 +377,18 @@ namespace POS.Module_Reports
             this.bm_customer.UseVisualStyleBackColor = true;
             this.bm_customer.Click += new System.EventHandler(this.bm_customer_Click);
             // 
-            // bm_department
+            // bm_tickets_report
             // 
-            this.bm_department.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.bm_department.Font = new System.Drawing.Font("Tahoma", 11F);
-            this.bm_department.Location = new System.Drawing.Point(3, 3);
-            this.bm_department.Name = "bm_department";
-            this.bm_department.Size = new System.Drawing.Size(198, 30);
-            this.bm_department.TabIndex = 0;
-            this.bm_department.Text = "Tickets Report";
-            this.bm_department.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.bm_department.UseVisualStyleBackColor = true;
-            this.bm_department.Click += new System.EventHandler(this.bm_department_Click);
+            this.bm_tickets_report.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.bm_tickets_report.Font = new System.Drawing.Font("Tahoma", 11F);
+            this.bm_tickets_report.Location = new System.Drawing.Point(3, 3);
+            this.bm_tickets_report.Name = "bm_tickets_report";
+            this.bm_tickets_report.Size = new System.Drawing.Size(198, 30);
+            this.bm_tickets_report.TabIndex = 0;
+            this.bm_tickets_report.Text = "Tickets Report";
+            this.bm_tickets_report.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.bm_tickets_report.UseVisualStyleBackColor = true;
+            this.bm_tickets_report.Click += new System.EventHandler(this.bm_tickets_report_Click);
             // 
             // naviBand2
             // 

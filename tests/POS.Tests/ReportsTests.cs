@@ -105,15 +105,15 @@ namespace POS.Tests
             Fr_Resports hub = OpenHub(out MDIParent main);
             var cases = new (string button, Func<LocalReport> run, string checks)[]
             {
-                ("bm_department", () => Run<Fr_rep_tickets_report>(hub, "bm_department", DateTime.Today),
+                ("bm_tickets_report", () => Run<Fr_rep_tickets_report>(hub, "bm_tickets_report", DateTime.Today),
                     $"DataSet1:trans_ID={A},customer_name={customer},Ordertype_Name=Delivery,total2=2410.00"),
                 ("bm_customer", () => Run<Fr_rep_customer_report>(hub, "bm_customer", DateTime.Today, f => Select(f, "comb_customer", int.Parse(customerId))),
                     $"DataSet1:trans_ID={A},customer_name={customer}|ds_GrandTotal:total=2410.00"),
                 ("b_flash", () => Run<Fr_rep_flash_report>(hub, "b_flash", dayB, f => Ui.Find<DateTimePicker>(f, "comb_to").Value = dayB),
                     "DataSet1:Ordertype_Name=Dine In,orders=1,total=350.00"),
-                ("b_templates_list", () => Run<Fr_rep_sales_report>(hub, "b_templates_list", DateTime.Today),
+                ("b_sales_report", () => Run<Fr_rep_sales_report>(hub, "b_sales_report", DateTime.Today),
                     $"ds_Delivery_data:trans_ID={A},total2=2410.00|Ds_TakeAway_data:trans_ID={R},total_Return=180.00"),
-                ("bm_companyProfile", () => Run<Fr_rep_product_mix_report>(hub, "bm_companyProfile", dayB, f => Ui.Find<DateTimePicker>(f, "comb_to").Value = dayB),
+                ("bm_product_mix_report", () => Run<Fr_rep_product_mix_report>(hub, "bm_product_mix_report", dayB, f => Ui.Find<DateTimePicker>(f, "comb_to").Value = dayB),
                     "DataSet1:item=تأمين إجباري - ملاكي,qty=1,amount=350.00"),
                 ("bm_customer_sumry_report", () => Run<Fr_rep_customer_summary_report>(hub, "bm_customer_sumry_report", DateTime.Today, f => Select(f, "comb_customer", int.Parse(customerId))),
                     $"DataSet1:customer_name={customer},orders=1,total2=2410.00"),
@@ -154,11 +154,11 @@ namespace POS.Tests
         {
             MakeOrders();
             Fr_Resports hub = OpenHub(out MDIParent main);
-            LocalReport report = Run<Fr_rep_tickets_report>(hub, "bm_department", DateTime.Today, f => Select(f, "comb_branche", 1));
+            LocalReport report = Run<Fr_rep_tickets_report>(hub, "bm_tickets_report", DateTime.Today, f => Select(f, "comb_branche", 1));
             Assert.True(Shows(report, "DataSet1", "trans_ID=" + A));
             Assert.False(Shows(report, "DataSet1", "trans_ID=" + R));
             Assert.False(Shows(report, "DataSet1", "trans_ID=" + B));
-            report = Run<Fr_rep_tickets_report>(hub, "bm_department", dayB);
+            report = Run<Fr_rep_tickets_report>(hub, "bm_tickets_report", dayB);
             Assert.True(Shows(report, "DataSet1", "trans_ID=" + R));
             Assert.True(Shows(report, "DataSet1", "trans_ID=" + B));
             Ui.Close(main);
