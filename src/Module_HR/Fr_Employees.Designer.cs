@@ -19,8 +19,8 @@ namespace POS.Module_HR
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.data_emplyees = new System.Windows.Forms.DataGridView();
-            this.Portion = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Multiplier = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Employee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Phone = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel3 = new System.Windows.Forms.Panel();
             this.bticketsdetails = new System.Windows.Forms.Button();
             this.bnew_employee = new System.Windows.Forms.Button();
@@ -55,8 +55,8 @@ namespace POS.Module_HR
             this.data_emplyees.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.data_emplyees.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.data_emplyees.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.Portion,
-            this.Multiplier});
+            this.Employee,
+            this.Phone});
             this.data_emplyees.GridColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.data_emplyees.Location = new System.Drawing.Point(6, 48);
             this.data_emplyees.MultiSelect = false;
@@ -86,19 +86,19 @@ namespace POS.Module_HR
             this.data_emplyees.TabIndex = 47;
             this.data_emplyees.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.data_emplyees_CellDoubleClick);
             // 
-            // Portion
+            // Employee
             // 
-            this.Portion.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.Portion.HeaderText = "Name";
-            this.Portion.Name = "Portion";
-            this.Portion.ReadOnly = true;
+            this.Employee.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Employee.HeaderText = "Name";
+            this.Employee.Name = "Employee";
+            this.Employee.ReadOnly = true;
             // 
-            // Multiplier
+            // Phone
             // 
-            this.Multiplier.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.Multiplier.HeaderText = "Phone";
-            this.Multiplier.Name = "Multiplier";
-            this.Multiplier.ReadOnly = true;
+            this.Phone.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Phone.HeaderText = "Phone";
+            this.Phone.Name = "Phone";
+            this.Phone.ReadOnly = true;
             // 
             // panel3
             // 
@@ -222,8 +222,8 @@ namespace POS.Module_HR
         }
 
         private System.Windows.Forms.DataGridView data_emplyees;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Portion;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Multiplier;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Employee;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Phone;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Button bticketsdetails;
         private System.Windows.Forms.Button bnew_employee;
