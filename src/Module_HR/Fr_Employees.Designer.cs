@@ -22,10 +22,10 @@ namespace POS.Module_HR
             this.Employee = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Phone = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.bticketsdetails = new System.Windows.Forms.Button();
+            this.bemployee_details = new System.Windows.Forms.Button();
             this.bnew_employee = new System.Windows.Forms.Button();
             this.bedit_employee = new System.Windows.Forms.Button();
-            this.bselect_customer = new System.Windows.Forms.Button();
+            this.bpayment_voucher = new System.Windows.Forms.Button();
             this.bcancel = new System.Windows.Forms.Button();
             this.lbd = new System.Windows.Forms.Label();
             this.txt_search = new System.Windows.Forms.TextBox();
@@ -104,27 +104,27 @@ namespace POS.Module_HR
             // 
             this.panel3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel3.Controls.Add(this.bticketsdetails);
+            this.panel3.Controls.Add(this.bemployee_details);
             this.panel3.Controls.Add(this.bnew_employee);
             this.panel3.Controls.Add(this.bedit_employee);
-            this.panel3.Controls.Add(this.bselect_customer);
+            this.panel3.Controls.Add(this.bpayment_voucher);
             this.panel3.Location = new System.Drawing.Point(788, 22);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(205, 557);
             this.panel3.TabIndex = 48;
             // 
-            // bticketsdetails
+            // bemployee_details
             // 
-            this.bticketsdetails.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.bticketsdetails.Enabled = false;
-            this.bticketsdetails.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.bticketsdetails.Font = new System.Drawing.Font("Trebuchet MS", 17F);
-            this.bticketsdetails.Location = new System.Drawing.Point(16, 407);
-            this.bticketsdetails.Name = "bticketsdetails";
-            this.bticketsdetails.Size = new System.Drawing.Size(173, 112);
-            this.bticketsdetails.TabIndex = 9;
-            this.bticketsdetails.Text = "Employee Details";
-            this.bticketsdetails.UseVisualStyleBackColor = false;
+            this.bemployee_details.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.bemployee_details.Enabled = false;
+            this.bemployee_details.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bemployee_details.Font = new System.Drawing.Font("Trebuchet MS", 17F);
+            this.bemployee_details.Location = new System.Drawing.Point(16, 407);
+            this.bemployee_details.Name = "bemployee_details";
+            this.bemployee_details.Size = new System.Drawing.Size(173, 112);
+            this.bemployee_details.TabIndex = 9;
+            this.bemployee_details.Text = "Employee Details";
+            this.bemployee_details.UseVisualStyleBackColor = false;
             // 
             // bnew_employee
             // 
@@ -153,18 +153,18 @@ namespace POS.Module_HR
             this.bedit_employee.UseVisualStyleBackColor = false;
             this.bedit_employee.Click += new System.EventHandler(this.bedit_employee_Click);
             // 
-            // bselect_customer
+            // bpayment_voucher
             // 
-            this.bselect_customer.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.bselect_customer.Enabled = false;
-            this.bselect_customer.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.bselect_customer.Font = new System.Drawing.Font("Trebuchet MS", 17F);
-            this.bselect_customer.Location = new System.Drawing.Point(16, 15);
-            this.bselect_customer.Name = "bselect_customer";
-            this.bselect_customer.Size = new System.Drawing.Size(173, 112);
-            this.bselect_customer.TabIndex = 2;
-            this.bselect_customer.Text = "Payment  Voucher";
-            this.bselect_customer.UseVisualStyleBackColor = false;
+            this.bpayment_voucher.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.bpayment_voucher.Enabled = false;
+            this.bpayment_voucher.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bpayment_voucher.Font = new System.Drawing.Font("Trebuchet MS", 17F);
+            this.bpayment_voucher.Location = new System.Drawing.Point(16, 15);
+            this.bpayment_voucher.Name = "bpayment_voucher";
+            this.bpayment_voucher.Size = new System.Drawing.Size(173, 112);
+            this.bpayment_voucher.TabIndex = 2;
+            this.bpayment_voucher.Text = "Payment  Voucher";
+            this.bpayment_voucher.UseVisualStyleBackColor = false;
             // 
             // bcancel
             // 
@@ -225,10 +225,10 @@ namespace POS.Module_HR
         private System.Windows.Forms.DataGridViewTextBoxColumn Employee;
         private System.Windows.Forms.DataGridViewTextBoxColumn Phone;
         private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.Button bticketsdetails;
+        private System.Windows.Forms.Button bemployee_details;
         private System.Windows.Forms.Button bnew_employee;
         private System.Windows.Forms.Button bedit_employee;
-        private System.Windows.Forms.Button bselect_customer;
+        private System.Windows.Forms.Button bpayment_voucher;
         private System.Windows.Forms.Button bcancel;
         private System.Windows.Forms.Label lbd;
         private System.Windows.Forms.TextBox txt_search;
