@@ -18,10 +18,10 @@ namespace POS.Module_HR
 
         private void Fr_Employees_Load(object sender, EventArgs e)
         {
-            fillDataCustomers("-999");
+            fillDataEmployees("-999");
         }
 
-        private void fillDataCustomers(string filter)
+        private void fillDataEmployees(string filter)
         {
             // Rows are cleared first because each keystroke rebuilds the grid from scratch.
             data_emplyees.Rows.Clear();
@@ -78,7 +78,7 @@ namespace POS.Module_HR
 
         private void txt_search_TextChanged(object sender, EventArgs e)
         {
-            fillDataCustomers(txt_search.Text);
+            fillDataEmployees(txt_search.Text);
         }
 
         private void data_emplyees_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
