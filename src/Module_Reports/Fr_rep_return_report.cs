@@ -36,11 +36,10 @@ namespace POS.Module_Reports
             // Only the date parts of both pickers are passed, so any time of day chosen is
             // dropped. The branch value goes through Convert.ToInt16, so an id outside
             // -32768..32767 throws OverflowException, and a null SelectedValue becomes 0.
-            rep_Return_ReportTableAdapter.Fill(pOSDataSet.rep_Return_Report, new DateTime?(comb_from.Value.Date),
-                           new DateTime?(comb_to.Value.Date), (int?)Convert.ToInt16(comb_branche.SelectedValue));
+            rep_Return_ReportTableAdapter.Fill(pOSDataSet.rep_Return_Report, comb_from.Value.Date,
+                           comb_to.Value.Date, Convert.ToInt16(comb_branche.SelectedValue));
 
-            DateTime l = DateTime.Now;
-            string date = l.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
 
             // This resource name uses an underscore, unlike the name set in InitializeComponent,
             // and it is assigned before SetParameters so the parameters apply to this report

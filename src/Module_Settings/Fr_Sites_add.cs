@@ -177,8 +177,7 @@ namespace POS.Module_Settings
              //use current  image
                 image = myImage;
             }
-            DateTime dt_current_location = DateTime.Now;
-            string date = dt_current_location.Date.ToString("dd-MM-yyyy HH:mm:ss");
+            string date = DateTime.Now.Date.ToString("dd-MM-yyyy HH:mm:ss");
 
             using (SqlConnection dbcon = new SqlConnection(srConnectionString))
             {
@@ -254,7 +253,7 @@ namespace POS.Module_Settings
 
 
             byte[] barrImg = new Byte[0];
-            barrImg = (byte[])myImage;
+            barrImg = myImage;
             // GDI+ reads the image from this stream on demand, so the stream must stay open while
             // the picture is shown.
             MemoryStream ms = new MemoryStream(barrImg);
