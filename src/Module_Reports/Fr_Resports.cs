@@ -63,19 +63,11 @@ namespace POS.Module_Reports
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_tickets_report(), " Tickets Report");
         }
 
-        /// <summary>
-        /// Wired to the b_flash button in InitializeComponent; renaming either
-        /// side must keep the Click hookup in step.
-        /// </summary>
         private void b_flash_Click(object sender, System.EventArgs e)
         {
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_flash_report(), " Flash Report");
         }
 
-        /// <summary>
-        /// bm_product_mix_report is the button labelled "Product Mix Report"; the handler name follows
-        /// the control.
-        /// </summary>
         private void bm_product_mix_report_Click(object sender, System.EventArgs e)
         {
             Global.Form_Tab_Execute(tabControl1, new Fr_rep_product_mix_report(), " Product Mix Report");
